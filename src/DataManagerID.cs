@@ -225,7 +225,7 @@ namespace PRIVEVIA
 				{ DataManagerID.RMC, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkRMC), 3) },
 				{ DataManagerID.DSC, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkDSC), 2) },
 				{ DataManagerID.DSE, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkDSE), 1) },
-				{ DataManagerID.Dimmer, new MemoryMapTableData(DataManagerConvType.Int, RXDISTRESSLOGDATA_SIZE, 1, new CheckDelegate(checkDimmer)) },
+				{ DataManagerID.Dimmer, new MemoryMapTableData(DataManagerConvType.Int, 48, 1, new CheckDelegate(checkDimmer)) },
 				{ DataManagerID.Contrast, new MemoryMapTableData(DataManagerConvType.Int, 49, 1, new CheckDelegate(checkContrast)) },
                 { DataManagerID.KeyBeep, new MemoryMapTableData(DataManagerConvType.Int, 50, 1, new CheckDelegate(checkKeyBeep)) },
                 { DataManagerID.KeyTimer, new MemoryMapTableData(DataManagerConvType.Int, 65, 1, new CheckDelegate(checkKeyTimer)) },
@@ -273,7 +273,7 @@ namespace PRIVEVIA
 
 				{ DataManagerID.IndividualDirectory, new MemoryMapTableData(DataManagerConvType.IndividualDirectory, 0, 0, new CheckDelegate(checkIndividualDirectory)) },
 				{ DataManagerID.IndividualMMSI, new MemoryMapTableData(DataManagerConvType.IndividualMMSI, 2048, 17*16, new CheckDelegate(checkIndividualMMSI)) },
-				{ DataManagerID.IndividualName, new MemoryMapTableData(DataManagerConvType.IndividualName, 2368, 12*16*8, new CheckDelegate(checkIndividualName)) },
+				{ DataManagerID.IndividualName, new MemoryMapTableData(DataManagerConvType.IndividualName, 2368, 12*16*5, new CheckDelegate(checkIndividualName)) },
 				{ DataManagerID.GroupDirectory, new MemoryMapTableData(DataManagerConvType.GroupDirectory, 0, 0, new CheckDelegate(checkGroupDirectory)) },
 				{ DataManagerID.GroupMMSI, new MemoryMapTableData(DataManagerConvType.GroupMMSI, 3328, 10*16, new CheckDelegate(checkGroupMMSI)) },
 				{ DataManagerID.GroupName, new MemoryMapTableData(DataManagerConvType.GroupName, 3488, 30*16, new CheckDelegate(checkGroupName))}

@@ -1,3 +1,5 @@
+using GALVORIOUtility = PRIVEVIA.YCEUtility;
+using GALVORIOResources = PRIVEVIA.YCEResources;
 using System;
 using System.Collections.Generic;
 using System.Linq;

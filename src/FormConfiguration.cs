@@ -1,3 +1,5 @@
+using GALVORIOUtility = PRIVEVIA.YCEUtility;
+using GALVORIOResources = PRIVEVIA.YCEResources;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -1010,10 +1012,10 @@ namespace PRIVEVIA
 						{
 							regionCode = 0;
 						}
-						// In Tuner startup mode the region code is matched against the ini file
+						// In PRIVEVIA startup mode the region code is matched against the ini file
 						// list. Otherwise it is matched against the RadioRegion enum, and an
 						// undefined code keeps the current destination.
-						if (workDataManager.StartupMode == GALVORIOUtility.StartupMode.Tuner)
+						if (workDataManager.StartupMode == GALVORIOUtility.StartupMode.PRIVEVIA)
 						{
 							bool check = true;
 							foreach (GALVORIOUtility.IniFileInfo iniFileInfo in GALVORIOUtility.IniFileInfoList)

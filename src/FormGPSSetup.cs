@@ -1,7 +1,6 @@
 #region using
 using System;
 using System.Windows.Forms;
-using YCE;
 #endregion
 
 namespace PRIVEVIA

@@ -1,6 +1,5 @@
-using GALVORIOUtility = GALVORIO.GALVORIOCommon.GALVORIOUtility;
-using GALVORIOResources = GALVORIO.GALVORIOCommon.GALVORIOResources;
-using DataManager = GALVORIO.GALVORIOCommon.DataManager;
+using GALVORIOUtility = PRIVEVIA.YCEUtility;
+using GALVORIOResources = PRIVEVIA.YCEResources;
 using System;
 using System.Drawing;
 using System.Data;
@@ -32,25 +31,25 @@ namespace PRIVEVIA
             printCheckBox = new CheckBox[Enum.GetNames(typeof(GALVORIOUtility.PrintOptionNumber)).Length]; 
             // The enum value is both the array index and the bit number, so enum values must run
             // from 0 without gaps and stay below 32.
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Specification] = checkBoxPrintOption1; 
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Screen] = checkBoxPrintOption2; 
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Drawing] = checkBoxPrintOption3; 
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Specification1] = checkBoxPrintOption4; 
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.BackFilm] = checkBoxPrintOption11; 
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.DSCSetup] = checkBoxPrintOption1; 
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ChannelsSetup] = checkBoxPrintOption2; 
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.GPSSetup] = checkBoxPrintOption3; 
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Configuration] = checkBoxPrintOption4; 
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.DSCLogData] = checkBoxPrintOption11; 
             int minusHeight = 0;
             if (Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.ATISEnable)))
             {
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATIS20] = checkBoxPrintOption12;
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.InspectionLabel] = checkBoxPrintOption13;
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATISRecipe] = checkBoxPrintOption14;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATISSetup] = checkBoxPrintOption12;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.AdvancedSetup] = checkBoxPrintOption13;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.EXPChannels] = checkBoxPrintOption14;
                 minusHeight = checkBoxPrintOption6.Height;
             }
             else
             {
                 // Without ATIS the later options move up one box so the right column has no gap,
                 // and the ATIS20 slot stays null.
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.InspectionLabel] = checkBoxPrintOption12;
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATISRecipe] = checkBoxPrintOption13;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.AdvancedSetup] = checkBoxPrintOption12;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.EXPChannels] = checkBoxPrintOption13;
                 // This removes two rows, against one row with ATIS. At design size that is 70
                 // pixels, so the buttons move from Y 219 to 149.
                 minusHeight = checkBoxPrintOption5.Height + checkBoxPrintOption6.Height;
@@ -71,19 +70,19 @@ namespace PRIVEVIA
             buttonPrintOptionCancel.Location = curPoint;
 
             //文言の設定
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.InspectionLabel].Text = GALVORIOResources.Menu04;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.AdvancedSetup].Text = GALVORIOResources.Menu04;
             // Texts are set after the mapping because which box holds each option depends on
             // ATISEnable.
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATISRecipe].Text = GALVORIOResources.Menu05;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.EXPChannels].Text = GALVORIOResources.Menu05;
 
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Specification].Text = GALVORIOResources.Menu01_01;
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Screen].Text = GALVORIOResources.Menu01_04;
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Drawing].Text = GALVORIOResources.Menu01_06;
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Specification1].Text = GALVORIOResources.Menu01_08;
-            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.BackFilm].Text = GALVORIOResources.Menu02;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.DSCSetup].Text = GALVORIOResources.Menu01_01;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ChannelsSetup].Text = GALVORIOResources.Menu01_04;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.GPSSetup].Text = GALVORIOResources.Menu01_06;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.Configuration].Text = GALVORIOResources.Menu01_08;
+            printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.DSCLogData].Text = GALVORIOResources.Menu02;
             if (Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.ATISEnable)))
             {
-                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATIS20].Text = GALVORIOResources.Menu01_09;
+                printCheckBox[(int)GALVORIOUtility.PrintOptionNumber.ATISSetup].Text = GALVORIOResources.Menu01_09;
             }
 
             for (int cnt = 0; cnt < Enum.GetNames(typeof(GALVORIOUtility.PrintOptionNumber)).Length; cnt++)

@@ -295,7 +295,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -313,7 +313,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -331,7 +331,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_26, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -349,7 +349,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -367,7 +367,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -385,7 +385,7 @@ namespace PRIVEVIA
                     e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                     return;
                 }
-                else if (ret == SerialStatus.Timeout)
+                else if (ret == SerialStatus.Processing)
                 {
                     e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                     return;
@@ -480,7 +480,7 @@ namespace PRIVEVIA
                                 e.Result = string.Format(YCEResources.Dialog00_04, _currentCommand);
                                 return;
                             }
-                            else if (ret == SerialStatus.Timeout)
+                            else if (ret == SerialStatus.Processing)
                             {
                                 e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                                 return;
@@ -510,7 +510,7 @@ namespace PRIVEVIA
                             }
                         }
 
-                        if (_status == SerialStatus.Timeout)
+                        if (_status == SerialStatus.Processing)
                         {
                             e.Result = string.Format(YCEResources.Dialog00_12, _currentCommand);
                             return;

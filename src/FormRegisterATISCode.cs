@@ -1,8 +1,9 @@
+using GALVORIOUtility = PRIVEVIA.YCEUtility;
+using GALVORIOResources = PRIVEVIA.YCEResources;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JLib;
 
 namespace PRIVEVIA
 {

@@ -1,7 +1,7 @@
+using GALVORIOResources = PRIVEVIA.YCEResources;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JLib;
 
 namespace PRIVEVIA
 {

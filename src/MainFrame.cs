@@ -1923,6 +1923,7 @@ namespace PRIVEVIA
         private void toolStripModelItem_Click(object sender, EventArgs e)
         {
             int modelNo = (int)(sender as ToolStripMenuItem).Tag;
+            changeModel(modelNo);
         }
         private bool changeModel(int modelCode)
         {
@@ -1983,8 +1984,11 @@ namespace PRIVEVIA
                 bool oldChecked = dstMenuItem.Checked;
                 foreach (ToolStripMenuItem menu in this.toolStripMenuItemDestination.DropDownItems)
                 {
+                    if (menu.Checked)
+                    {
+                        oldCheckMenu = menu;
+                    }
                     menu.Checked = false;
-                    oldCheckMenu = menu;
                 }
                 // The chosen item must be checked before changeModelAndDestination runs, because
                 // that method takes the destination from the checked menu item.

@@ -571,7 +571,7 @@ namespace PRIVEVIA
                     }
 
                     // データを受信
-                    if (readCount > 0)
+                    if (readCount > 0 || serial_buff_cnt > 0)
                     {
                         byte[] recvData = new byte[readCount];
                         int count = 0;
@@ -612,8 +612,9 @@ namespace PRIVEVIA
 
                         // 受信バッファを更新
                         index += 2;                            // 改行コードまで含めて切り出す
+                        recvString = recvString.Substring(0, index);
                         // Only the first line is removed; a second complete line in the same
-                        // buffer is handled only after more bytes arrive.
+                        // buffer is handled on the next pass.
                         serial_buff_cnt -= index;
 
                         if (serial_buff_cnt > 0)          // まだ受信文字があったら、次の行に備えて詰める
@@ -625,8 +626,7 @@ namespace PRIVEVIA
                             serial_buff_cnt = 0;
                         }
 
-                        // recvString still holds any bytes after the first CRLF, so Contains can
-                        // match a reply that follows the first line.
+                        // recvString holds the first line only.
                         if (recvString.Contains(CMDOK))
                         {
                             DataReceived(ReceiveResult.CmdOK);

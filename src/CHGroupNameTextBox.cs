@@ -1,0 +1,9 @@
+namespace PRIVEVIA
+{
+    /// <summary>
+    /// Text box for the radio's characters only.
+    /// </summary>
+    public class CHGroupNameTextBox : InputTextBox
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace PRIVEVIA
+{
+    /// <summary>
+    /// Text box for digits only.
+    /// </summary>
+    public class UserMMSITextBox : InputTextBox
+    {
+        public UserMMSITextBox() : base(true)
+        {
+        }
+    }
+}
