@@ -151,8 +151,9 @@ namespace PRIVEVIA
                 case DataManagerConvType.CHGroupName:
                 case DataManagerConvType.SerialNumber:
                 case DataManagerConvType.ProductionDate:
-                case DataManagerConvType.String:
                     return getText(pos, map.Size);
+                case DataManagerConvType.String:
+                    return new string(getBytes(pos, map.Size).Select(b => (char)b).ToArray());
                 case DataManagerConvType.ChannelEnableBit:
                 case DataManagerConvType.ScanMem:
                 case DataManagerConvType.ChannelData:
@@ -264,17 +265,17 @@ namespace PRIVEVIA
                 case DataManagerConvType.ListChannelGroup3ALL:
                     int list = Array.IndexOf(ChannelGroupListTypes, map.DataType);
                     int channelGroup = list % 3 + 1;
-                    setList(ChannelGroupIDs[channelGroup - 1][1], channelCount(channelGroup), list >= 3, (List<ChannelData>)value, d => SetChannelData(channelGroup, d, false));
+                    setList(ChannelGroupIDs[channelGroup - 1][1], channelCount(channelGroup), list >= 3, (List<ChannelData>)value, d => d.Index, d => SetChannelData(channelGroup, d, false));
                     break;
                 case DataManagerConvType.ListWeatherChannel:
                 case DataManagerConvType.ListWeatherChannelALL:
-                    setList(DataManagerID.WeatherChannelEnableBit, WeatherChannelFrequency.Length, map.DataType == DataManagerConvType.ListWeatherChannelALL, (List<WeatherChannelData>)value, SetWeatherChannelData);
+                    setList(DataManagerID.WeatherChannelEnableBit, WeatherChannelFrequency.Length, map.DataType == DataManagerConvType.ListWeatherChannelALL, (List<WeatherChannelData>)value, d => d.Index, SetWeatherChannelData);
                     break;
                 case DataManagerConvType.ListEXPChannels:
-                    setList(DataManagerID.EXPEnableBit, slotCount(EXPChannelIDs, EXPCHANNELDATA_SIZE), false, (List<EXPChannelData>)value, SetEXPChannelData);
+                    setList(DataManagerID.EXPEnableBit, slotCount(EXPChannelIDs, EXPCHANNELDATA_SIZE), false, (List<EXPChannelData>)value, d => d.Index, SetEXPChannelData);
                     break;
                 case DataManagerConvType.ListRGChannels:
-                    setList(DataManagerID.RGEnableBit, slotCount(RGChannelIDs, EXPCHANNELDATA_SIZE), false, (List<RGChannelData>)value, SetRGChannelData);
+                    setList(DataManagerID.RGEnableBit, slotCount(RGChannelIDs, EXPCHANNELDATA_SIZE), false, (List<RGChannelData>)value, d => d.Index, SetRGChannelData);
                     break;
                 case DataManagerConvType.TransmittedLogs:
                 case DataManagerConvType.RXDistressLogs:
@@ -449,14 +450,17 @@ namespace PRIVEVIA
         }
 
         /// <summary>
-        /// Writes each item of a list view. A list of enabled items (all false) first disables every
-        /// slot, so the slots not in the list end up disabled.
+        /// Writes each item of a list view into its slot. For a list of enabled items (all false)
+        /// the slots not in the list are disabled.
         /// </summary>
-        private void setList<T>(DataManagerID enableBit, int count, bool all, List<T> list, Action<T> set)
+        private void setList<T>(DataManagerID enableBit, int count, bool all, List<T> list, Func<T, int> index, Action<T> set)
         {
             for (int i = 0; i < count && !all; i++)
             {
-                setFlag(enableBit, i, false);
+                if (!list.Exists(d => index(d) == i))
+                {
+                    setFlag(enableBit, i, false);
+                }
             }
             list.ForEach(set);
         }
@@ -1048,18 +1052,24 @@ namespace PRIVEVIA
             return data;
         }
 
+        private static int logIndex(object data)
+        {
+            return (int)logProperty(data.GetType(), "Index").GetValue(data);
+        }
+
         /// <summary>
         /// Writes the fields of a log item into its record (Index); unused bytes become 0xFF.
         /// </summary>
         private void setLog(DataManagerID id, object data)
         {
-            int pos = getLogDataMemoryPosition(id, (int)logProperty(data.GetType(), "Index").GetValue(data));
-            clearBytes(pos, logDataSize(id));
+            int pos = getLogDataMemoryPosition(id, logIndex(data));
+            clearBytes(pos + LOGDATA_SIZE, logDataSize(id) - LOGDATA_SIZE);
             foreach (var field in LogLayout)
             {
                 PropertyInfo property = logProperty(data.GetType(), field.Names);
                 if (property == null)
                 {
+                    clearBytes(pos + field.Offset, field.Size);
                     continue;
                 }
                 int at = pos + field.Offset;
@@ -1090,15 +1100,19 @@ namespace PRIVEVIA
         }
 
         /// <summary>
-        /// Empties the whole log, then writes each item into its record.
+        /// Writes each item into its record (Index) and empties the other records.
         /// </summary>
         private void setLogs(DataManagerID id, IEnumerable list)
         {
-            clearBytes(_MemoryMapTable[id].MemoryPosition, _MemoryMapTable[id].Size);
-            foreach (object data in list)
+            List<object> items = list.Cast<object>().ToList();
+            for (int i = 0; i < _MemoryMapTable[id].Size / logDataSize(id); i++)
             {
-                setLog(id, data);
+                if (!items.Exists(d => logIndex(d) == i))
+                {
+                    clearBytes(getLogDataMemoryPosition(id, i), logDataSize(id));
+                }
             }
+            items.ForEach(d => setLog(id, d));
         }
         #endregion
     }

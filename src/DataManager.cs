@@ -927,7 +927,7 @@ namespace PRIVEVIA
             {
                 int value = (int)data;
 
-                if (YCEUtility.MultiWatch.ContainsKey(value))
+                if (YCEUtility.WeatherAlert.ContainsKey(value))
                 {
                     return true;
                 }

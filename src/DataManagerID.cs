@@ -225,7 +225,7 @@ namespace PRIVEVIA
 				{ DataManagerID.RMC, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkRMC), 3) },
 				{ DataManagerID.DSC, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkDSC), 2) },
 				{ DataManagerID.DSE, new MemoryMapTableData(DataManagerConvType.Bit, 28, 1, new CheckDelegate(checkDSE), 1) },
-				{ DataManagerID.Dimmer, new MemoryMapTableData(DataManagerConvType.Int, 48, 1, new CheckDelegate(checkDimmer)) },
+				{ DataManagerID.Dimmer, new MemoryMapTableData(DataManagerConvType.Int, RXDISTRESSLOGDATA_SIZE, 1, new CheckDelegate(checkDimmer)) },
 				{ DataManagerID.Contrast, new MemoryMapTableData(DataManagerConvType.Int, 49, 1, new CheckDelegate(checkContrast)) },
                 { DataManagerID.KeyBeep, new MemoryMapTableData(DataManagerConvType.Int, 50, 1, new CheckDelegate(checkKeyBeep)) },
                 { DataManagerID.KeyTimer, new MemoryMapTableData(DataManagerConvType.Int, 65, 1, new CheckDelegate(checkKeyTimer)) },
