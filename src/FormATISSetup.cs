@@ -69,10 +69,29 @@ namespace PRIVEVIA
         #region メソッド
 
         /// <summary>
+        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
+        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
+        /// which would reload the page (dropping what was typed) and show it even when hidden.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// 定義されたATIS電波型式で動作する周波数帯（チャンネル）グループの利用状況取得
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                return;
+            }
+
             // Assigning SelectedValue below raises SelectedIndexChanged. The flag stops those
             // handlers from writing the values just read back into DataManager.
             _Initializing = true;

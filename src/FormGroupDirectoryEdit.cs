@@ -17,11 +17,31 @@ namespace PRIVEVIA
         {
             this.InitializeComponent();
         }
+
+        /// <summary>
+        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
+        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
+        /// which would reload the page (dropping what was typed) and show it even when hidden.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
         /// <summary>
         /// フォーム初期化
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                return;
+            }
+
             // A negative SelectedDataIndex means a new group is being added, so a fresh record is
             // fetched instead of a stored one. SetDirectoryForm must have been called before this
             // runs.

@@ -30,8 +30,27 @@ namespace PRIVEVIA
             _Initializing = false;
         }
 
+        /// <summary>
+        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
+        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
+        /// which would reload the page (dropping what was typed) and show it even when hidden.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected override void OnEnabledChanged(System.EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                return;
+            }
+
             // Set while the grid is rebuilt so that a delete click during the rebuild is ignored.
             _Initializing = true;
             Visible = false;

@@ -31,12 +31,33 @@ namespace PRIVEVIA
         }
         #endregion
 
+        #region [OnEnabledChanged]
+        /// <summary>
+        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
+        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
+        /// which would reload the page (dropping what was typed) and show it even when hidden.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+        #endregion
+
         #region [Refresh]
         /// <remarks><para>[説明]<br/>
         /// 画面の表示を更新します。
         /// </para></remarks>        
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                return;
+            }
+
             // Set while rows are rebuilt so the delete handler ignores clicks until the grid
             // matches the data again.
             _Initializing = true;

@@ -23,9 +23,30 @@ namespace PRIVEVIA
         }
         #endregion
 
+        #region [OnEnabledChanged]
+        /// <summary>
+        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
+        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
+        /// which would reload the page (dropping what was typed) and show it even when hidden.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+        #endregion
+
         #region [Refresh]
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                return;
+            }
+
             _Initializing = true;
             this.Visible = false;
             this.Visible = true;
