@@ -27,6 +27,9 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            // A CANCEL agreed on before, whose flag no tree change used up (the list node was
+            // already selected), must not let the next check pass.
+            this.cancelFlag = false;
             DataManager dataManager = YCEUtility.GetDataManager();
             MainFrame mainFrame = this.ParentForm as MainFrame;
 

@@ -496,8 +496,13 @@ namespace PRIVEVIA
                 else if (parentNodeNames == YCEResources.Menu05)
                 {
                     // Children of Menu05 come from SetEXPChannelsSubNode, which takes its nodes
-                    // from this pool.
+                    // from this pool, one node for each EXP channel slot.
                     _EXPChannelsSubNode.Clear();
+                    for (int i = 0; i < YCEUtility.MaxEXPChannelsCount; i++)
+                    {
+                        _EXPChannelsSubNode.Add(new TreeNode());
+                    }
+                    this.SetEXPChannelsSubNode();
                 }
             }
 

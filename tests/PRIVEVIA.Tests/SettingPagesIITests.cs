@@ -1,0 +1,359 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PRIVEVIA.Tests
+{
+    /// <summary>
+    /// Issue 12: the channel, EXP channel and Advanced Setup pages, from the program's start.
+    /// </summary>
+    public class SettingPagesIITests
+    {
+        [Fact]
+        public void AdvancedSetupEditsSurviveSaveAndOpenAndTheTreeFollows()
+        {
+            MainFrame frame = Ui.Start();
+            Form page = EditSaveAndOpen(frame, YCEResources.Menu04, p =>
+            {
+                EditEverything(p);
+                Ui.Field<CheckBox>(p, "checkBoxAdvancedSetupGroup1").Checked = true;
+                Ui.Field<TextBox>(p, "chGroupNameTextBoxAdvancedSetupGroup1").Text = "AB";
+            });
+            // Group 1 only, under its new name, in both places of the tree.
+            Assert.Equal(string.Format(YCEResources.Menu01_04_01_Text, "AB"), Node(frame, YCEResources.Menu01_04_01).Text);
+            Assert.Equal(string.Format(YCEResources.Menu04_03_01_Text, "AB"), Node(frame, YCEResources.Menu04_03_01).Text);
+            Assert.Null(Node(frame, YCEResources.Menu01_04_02));
+            Assert.Null(Node(frame, YCEResources.Menu04_03_03));
+            Assert.Equal("ON", Printed("SCAN"));
+            Assert.Equal("ON", Printed(string.Format(YCEResources.LabelCHGroup1, "AB")));
+
+            // Serial number and production date show once the data came from the radio.
+            Assert.Equal(string.Empty, Ui.Field<TextBox>(page, "textBoxAdvancedSetupSerialNumber").Text);
+            // (Read from Radio is issue 8's; the data is set here as a full read leaves it.)
+            Data().SetData(DataManager.DataManagerID.SerialNumber, "12345678");
+            Data().SetData(DataManager.DataManagerID.ProductionDate, "20240131");
+            Data().ReadRadio = true;
+            page = Show(frame, YCEResources.Menu04);
+            Assert.Equal("12345678", Ui.Field<TextBox>(page, "textBoxAdvancedSetupSerialNumber").Text);
+            Assert.Equal("2024/01/31", Ui.Field<TextBox>(page, "textBoxAdvancedSetupProductionDate").Text);
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void AdvancedDSCSetupEditsSurviveSaveAndOpen()
+        {
+            MainFrame frame = Ui.Start();
+            EditSaveAndOpen(frame, YCEResources.Menu04_01, EditEverything);
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void AdvancedATISSetupEditsSurviveSaveAndOpenAndTheATISNodeFollows()
+        {
+            MainFrame frame = Ui.Start();
+            Assert.Null(Node(frame, YCEResources.Menu01_09));
+            Form page = EditSaveAndOpen(frame, YCEResources.Menu04_02, EditEverything);
+            Assert.True(Ui.Field<CheckBox>(page, "checkBoxAdvancedSetupATISSetupATISEnable").Checked);
+            Assert.NotNull(Node(frame, YCEResources.Menu01_09));
+            Assert.IsType<FormATISSetup>(Show(frame, YCEResources.Menu01_09));
+
+            page = Show(frame, YCEResources.Menu04_02);
+            Ui.Field<CheckBox>(page, "checkBoxAdvancedSetupATISSetupATISEnable").Checked = false;
+            Assert.Null(Node(frame, YCEResources.Menu01_09));
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void ChannelsSetupEditsSurviveSaveAndOpenAndOfferTheGroupsEXPAndRGChannels()
+        {
+            MainFrame frame = Ui.Start();
+            Assert.Empty(AddEXPChannel(frame, "7", "157000", true));
+            Assert.Empty(AddEXPChannel(frame, "8", "157025", false));
+            // An RG channel of group 1, as a radio read brings it (the program adds none).
+            Data().SetRGChannelData(new RGChannelData { Index = 0, FrequencyRX = "161000", CH1 = 'R', Enable = true, ChGroup1Enable = true });
+
+            Form page = EditSaveAndOpen(frame, YCEResources.Menu01_04, p =>
+            {
+                EditEverything(p);
+                ComboBox preset = Ui.Field<ComboBox>(p, "comboBoxChannelsSetupCHGroup1Preset1");
+                Assert.Equal(new[] { YCEUtility.EXPChannelStart, YCEUtility.RGChannelStart },
+                    preset.Items.Cast<KeyValuePair<int, string>>().Select(i => i.Key).Where(k => k >= YCEUtility.EXPChannelStart));
+                preset.SelectedValue = YCEUtility.EXPChannelStart;
+                Ui.Field<ComboBox>(p, "comboBoxChannelsSetupCHGroup1Preset2").SelectedValue = YCEUtility.RGChannelStart;
+            });
+            Assert.Equal("7", Ui.Field<ComboBox>(page, "comboBoxChannelsSetupCHGroup1Preset1").Text);
+            Assert.Equal(YCEUtility.EXPChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH1));
+            Assert.Equal(YCEUtility.RGChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH2));
+            Assert.Equal("7", Printed("Preset 1"));
+            Assert.Equal("R", Printed("Preset 2"));
+            Assert.Equal("Memory Scan", Printed("SCAN Type"));
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void ChannelGroupPagesWriteTheirScanMemTicksBack()
+        {
+            MainFrame frame = Ui.Start();
+            Ui.Field<ComboBox>(Show(frame, YCEResources.Menu04), "comboBoxAdvancedSetupSCAN").SelectedItem = "ON";
+            Assert.Empty(AddEXPChannel(frame, "7", "157000", true));
+            Data().SetRGChannelData(new RGChannelData { Index = 0, FrequencyRX = "161000", CH1 = 'R', Enable = true, ChGroup1Enable = true });
+            string[] pages = { YCEResources.Menu01_04_01, YCEResources.Menu01_04_02, YCEResources.Menu01_04_03, YCEResources.Menu01_04_06, YCEResources.Menu01_04_04, YCEResources.Menu01_04_05 };
+            Func<string, bool[]> shown = name =>
+            {
+                DataGridView grid = Grid(Show(frame, name));
+                DataGridViewColumn scanMem = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "SCAN MEM");
+                Assert.True(scanMem.Visible, name);
+                return grid.Rows.Cast<DataGridViewRow>().Select(r => (bool)r.Cells[scanMem.Index].Value).ToArray();
+            };
+            List<bool[]> ticks = new List<bool[]>();
+            foreach (string name in pages)
+            {
+                bool[] before = shown(name);
+                DataGridView grid = Grid(Ui.Field<Form>(frame, "_DispForm"));
+                int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "SCAN MEM").Index;
+                grid.Rows[0].Cells[column].Value = !before[0];
+                before[0] = !before[0];
+                ticks.Add(before);
+            }
+            Assert.Equal(ticks[0][0], Data().GetChannelData(1, 0).SCANMemory == 1);
+            Assert.Equal(ticks[4][0], Data().GetWeatherChannelData(0).SCANMemory == 1);
+            Assert.Equal(ticks[5][0], Data().GetEXPChannelData(0).SCANMemory == 1);
+            Assert.Equal(ticks[3][0], Data().GetRGChannelData(0).SCANMemory == 1);
+            string print = Printout();
+
+            SaveAndOpen(frame);
+            Assert.Equal(print, Printout());
+            for (int i = 0; i < pages.Length; i++)
+            {
+                Assert.Equal(ticks[i], shown(pages[i]));
+            }
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void EXPChannelsNewEditDeleteSurviveSaveAndOpenAndTheTreeListsThem()
+        {
+            MainFrame frame = Ui.Start();
+            TreeNode exp = Node(frame, YCEResources.Menu05);
+            Assert.Empty(exp.Nodes);
+            Assert.Null(Node(frame, YCEResources.Menu01_04_05));
+
+            // NEW: the edit page opens with a node for the new channel, SAVE lists it.
+            Ui.Click(Show(frame, YCEResources.Menu05), "buttonEXPChannelsNEW");
+            Assert.Equal(new[] { "EXP01[]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Ui.Field<TextBox>(Ui.Field<Form>(frame, "_DispForm"), "chDispTextBoxEXPChannelsCHDisp1").Text = "6";
+            Ui.Field<MaskedTextBox>(Ui.Field<Form>(frame, "_DispForm"), "frequencyTextBoxEXPChannelsEditRXFrequency").Text = "156975";
+            Assert.Empty(Ui.Run(() => Ui.Click(Ui.Field<Form>(frame, "_DispForm"), "buttonEXPChannelsEditSave")));
+            Assert.Empty(AddEXPChannel(frame, "7", "157000", true));
+            Assert.Empty(AddEXPChannel(frame, "8", "157025", true));
+            Assert.IsType<FormEXPChannels>(Ui.Field<Form>(frame, "_DispForm"));
+            Assert.Equal(new[] { "EXP01[6]", "EXP02[7]", "EXP03[8]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.NotNull(Node(frame, YCEResources.Menu01_04_05));
+
+            // A child node opens its channel on the edit page; EDIT there.
+            Form edit = Show(frame, exp.Nodes[2]);
+            Assert.Equal("8", Ui.Field<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp1").Text);
+            Ui.Field<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp2").Text = "A";
+            Assert.Empty(Ui.Run(() => Ui.Click(edit, "buttonEXPChannelsEditSave")));
+            Assert.Equal("EXP03[8A]", exp.Nodes[2].Text);
+
+            // The group ticks of the list.
+            DataGridView grid = Grid(Show(frame, YCEResources.Menu05));
+            grid.CurrentCell = grid.Rows[0].Cells[Ui.Field<DataGridViewColumn>(grid.Parent, "columnEXPChannelsChGroup2").Index];
+            grid.CurrentCell.Value = true;
+            Assert.True(Data().GetEXPChannelData(0).ChGroup2Enable);
+
+            // Presets and the last channel point at EXP02 and EXP03; DELETE EXP01.
+            Form setup = Show(frame, YCEResources.Menu01_04);
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset1").SelectedValue = YCEUtility.EXPChannelStart + 1;
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset2").SelectedValue = YCEUtility.EXPChannelStart + 2;
+            Data().SetData(DataManager.DataManagerID.LastChannel, YCEUtility.EXPChannelStart + 2);
+            Form list = Show(frame, YCEResources.Menu05);
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Assert.Equal(new[] { YCEResources.Dialog04_14, YCEResources.Dialog00_01 },
+                Ui.Run(() => Ui.Click(list, "buttonEXPChannelsDELETE"), DialogResult.Yes, DialogResult.OK));
+            Assert.Equal(new[] { "EXP01[7]", "EXP02[8A]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(YCEUtility.EXPChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH1));
+            Assert.Equal(YCEUtility.EXPChannelStart + 1, Get(DataManager.DataManagerID.CHG1PresetCH2));
+            Assert.Equal(YCEUtility.EXPChannelStart + 1, Get(DataManager.DataManagerID.LastChannel));
+
+            string print = Printout();
+            SaveAndOpen(frame);
+            Assert.Equal(print, Printout());
+            Assert.Contains("8A", Printed("Preset 2"));
+            exp = Node(frame, YCEResources.Menu05);
+            Assert.Equal(new[] { "EXP01[7]", "EXP02[8A]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "7", "8A" }, Grid(Show(frame, YCEResources.Menu05)).Rows.Cast<DataGridViewRow>()
+                .Select(r => (string)r.Cells[Ui.Field<DataGridViewColumn>(Ui.Field<Form>(frame, "_DispForm"), "columnEXPChannelsChNo").Index].Value));
+            Assert.Equal("157.025", Ui.Field<MaskedTextBox>(Show(frame, exp.Nodes[1]), "frequencyTextBoxEXPChannelsEditRXFrequency").Text.Insert(3, "."));
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void EXPChannelEditChecksBandAndDisplayAndNewStopsAtTheMaximum()
+        {
+            MainFrame frame = Ui.Start();
+            // RX out of the band, not on the 25 kHz step, TX out of the band, no display character.
+            foreach (string[] input in new[] { new[] { "7", "150000", "" }, new[] { "7", "157010", "" }, new[] { "7", "157000", "170000" }, new[] { "", "157000", "" } })
+            {
+                Ui.Click(Show(frame, YCEResources.Menu05), "buttonEXPChannelsNEW");
+                Form edit = Ui.Field<Form>(frame, "_DispForm");
+                Ui.Field<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp1").Text = input[0];
+                Ui.Field<MaskedTextBox>(edit, "frequencyTextBoxEXPChannelsEditRXFrequency").Text = input[1];
+                Ui.Field<MaskedTextBox>(edit, "frequencyTextBoxEXPChannelsEditTXFrequency").Text = input[2];
+                Assert.Equal(new[] { YCEResources.Dialog00_24 }, Ui.Run(() => Ui.Click(edit, "buttonEXPChannelsEditSave"), DialogResult.OK));
+                Assert.Equal(new[] { string.Format(YCEResources.Dialog00_02, YCEResources.Message00_17) },
+                    Ui.Run(() => Ui.Click(edit, "buttonEXPChannelsEditCancel"), DialogResult.Yes));
+                Assert.Empty(Node(frame, YCEResources.Menu05).Nodes);
+            }
+            Assert.Empty((List<EXPChannelData>)Data().GetData(DataManager.DataManagerID.ListEXPChannels));
+
+            for (int i = 0; i < YCEUtility.MaxEXPChannelsCount; i++)
+            {
+                Assert.Empty(AddEXPChannel(frame, (i % 10).ToString(), (157000 + 25 * i).ToString(), false));
+            }
+            Form list = Show(frame, YCEResources.Menu05);
+            Assert.Equal("20 / 20", Ui.Field<TextBox>(list, "textBoxEXPChannelsNumber").Text);
+            Assert.False(Ui.Field<Button>(list, "buttonEXPChannelsNEW").Enabled);
+            Assert.Equal(YCEUtility.MaxEXPChannelsCount, Node(frame, YCEResources.Menu05).Nodes.Count);
+            frame.Dispose();
+        }
+
+        #region Helpers
+        private static TreeView Tree(MainFrame frame)
+        {
+            return Ui.Field<TreeView>(frame, "treeViewStart");
+        }
+
+        private static TreeNode Node(MainFrame frame, string name)
+        {
+            return Tree(frame).Nodes.Find(name, true).SingleOrDefault();
+        }
+
+        /// <summary>Selects a tree node, as a click on it does, and returns the page shown.</summary>
+        private static Form Show(MainFrame frame, TreeNode node)
+        {
+            if (Tree(frame).SelectedNode == node)
+            {
+                Tree(frame).SelectedNode = Tree(frame).Nodes[node == Tree(frame).Nodes[0] ? 1 : 0];
+            }
+            Tree(frame).SelectedNode = node;
+            Application.DoEvents();
+            return Ui.Field<Form>(frame, "_DispForm");
+        }
+
+        private static Form Show(MainFrame frame, string name)
+        {
+            return Show(frame, Node(frame, name));
+        }
+
+        /// <summary>File > Save As to a temporary .dat, then File > Open of it.</summary>
+        private static void SaveAndOpen(MainFrame frame)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "i12-" + Guid.NewGuid().ToString("N") + ".dat");
+            Assert.Empty(Ui.Run(() => Ui.Click(frame, "toolStripMenuItemSaveAs"), path));
+            Assert.Empty(Ui.Run(() => Ui.Click(frame, "toolStripMenuItemOpen"), path));
+            File.Delete(path);
+        }
+
+        private static string Printout()
+        {
+            return string.Join(Environment.NewLine, PrintFormat.GetPrintingText());
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        /// <summary>What the page's combos, check boxes and editable text boxes show.</summary>
+        private static string State(Form page)
+        {
+            return string.Join("\n", Controls(page).Select(c =>
+                c is ComboBox ? c.Name + "=" + ((ComboBox)c).SelectedIndex
+                : c is CheckBox ? c.Name + "=" + ((CheckBox)c).Checked
+                : c is TextBox && !((TextBox)c).ReadOnly ? c.Name + "=" + c.Text : null).Where(s => s != null));
+        }
+
+        /// <summary>Moves every combo with a choice to its next item and flips every check box.</summary>
+        private static void EditEverything(Form page)
+        {
+            foreach (Control control in Controls(page).ToList())
+            {
+                ComboBox combo = control as ComboBox;
+                if (combo != null && combo.Items.Count > 1)
+                {
+                    combo.SelectedIndex = (combo.SelectedIndex + 1) % combo.Items.Count;
+                }
+                CheckBox check = control as CheckBox;
+                if (check != null)
+                {
+                    check.Checked = !check.Checked;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Edits every control of the page, then checks that the page shows the same after leaving
+        /// it and after Save and Open, and that the printout follows. Returns the page after Open.
+        /// </summary>
+        private static Form EditSaveAndOpen(MainFrame frame, string nodeName, Action<Form> edit)
+        {
+            Form page = Show(frame, nodeName);
+            string before = State(page);
+            string printBefore = Printout();
+            edit(page);
+            Show(frame, YCEResources.Menu01);
+            string edited = State(Show(frame, nodeName));
+            Assert.NotEqual(before, edited);
+            string printEdited = Printout();
+            Assert.NotEqual(printBefore, printEdited);
+
+            SaveAndOpen(frame);
+            page = Show(frame, nodeName);
+            Assert.Equal(edited, State(page));
+            Assert.Equal(printEdited, Printout());
+            return page;
+        }
+
+        /// <summary>The value printed for key (the first line "key:  value").</summary>
+        private static string Printed(string key)
+        {
+            string line = Printout().Split('\n').Select(l => l.Trim()).First(l => l.StartsWith(key + ":"));
+            return line.Substring(key.Length + 1).Trim();
+        }
+
+        private static DataGridView Grid(Form page)
+        {
+            return Controls(page).OfType<DataGridView>().Single();
+        }
+
+        /// <summary>EXP Channels > NEW, fills the edit page and SAVEs; returns the dialogs shown.</summary>
+        private static List<string> AddEXPChannel(MainFrame frame, string ch, string rx, bool group1)
+        {
+            Form list = Show(frame, YCEResources.Menu05);
+            Ui.Click(list, "buttonEXPChannelsNEW");
+            Form edit = Ui.Field<Form>(frame, "_DispForm");
+            Assert.IsType<FormEXPChannelsEdit>(edit);
+            Ui.Field<CheckBox>(edit, "checkBoxChGroup1").Checked = group1;
+            Ui.Field<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp1").Text = ch;
+            Ui.Field<MaskedTextBox>(edit, "frequencyTextBoxEXPChannelsEditRXFrequency").Text = rx;
+            return Ui.Run(() => Ui.Click(edit, "buttonEXPChannelsEditSave"), DialogResult.OK);
+        }
+
+        private static DataManager Data()
+        {
+            return YCEUtility.GetDataManager();
+        }
+
+        private static int Get(DataManager.DataManagerID id)
+        {
+            return Convert.ToInt32(Data().GetData(id));
+        }
+        #endregion
+    }
+}
