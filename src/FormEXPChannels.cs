@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PRIVEVIA
@@ -491,10 +492,11 @@ namespace PRIVEVIA
 
 
             // 全ての対象のプリセットを削除
-            foreach (int index in deleteIndexList)
+            foreach (int index in deleteIndexList.OrderByDescending(i => i))
             {
                 // Presets are removed by channel number built from the pre-deletion index. This
-                // loop must therefore come before DeleteEXPChannelData renumbers the channels.
+                // loop must therefore come before DeleteEXPChannelData renumbers the channels,
+                // and go from the highest index down, as each call moves the presets above it.
                 int ch = index + YCEUtility.EXPChannelStart;
                 dataManager.DeletePresetChannel(ch, YCEUtility.PresetCHGroupType_DEL);
             }

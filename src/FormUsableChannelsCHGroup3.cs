@@ -524,7 +524,9 @@ namespace PRIVEVIA
             dm.DelLastChannelAdjustPre(delIndexes, YCEUtility.EditChannelGroup.Group3, out delMinIndex, out delMaxIndex);
 
             // 選択したチャンネル毎に関連設定を削除する
-            foreach (var item in delIndexes)
+            // From the highest channel down, so each number still names the channel it named
+            // before the delete (a lower one first would move the higher presets under it).
+            foreach (var item in delIndexes.OrderByDescending(i => i))
             {
                 // プリセットチャンネルから削除する
                 dm.DeletePresetChannel(item + 1, YCEUtility.PresetCHGroupType_CHGroup3);

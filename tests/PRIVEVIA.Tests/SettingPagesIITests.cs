@@ -166,30 +166,32 @@ namespace PRIVEVIA.Tests
             grid.CurrentCell.Value = true;
             Assert.True(Data().GetEXPChannelData(0).ChGroup2Enable);
 
-            // Presets and the last channel point at EXP02 and EXP03; DELETE EXP01.
+            // Presets and the last channel point at EXP02 and EXP03 (8A); DELETE EXP01 and EXP02.
+            Assert.Empty(AddEXPChannel(frame, "9", "157050", true));
             Form setup = Show(frame, YCEResources.Menu01_04);
             Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset1").SelectedValue = YCEUtility.EXPChannelStart + 1;
             Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset2").SelectedValue = YCEUtility.EXPChannelStart + 2;
             Data().SetData(DataManager.DataManagerID.LastChannel, YCEUtility.EXPChannelStart + 2);
             Form list = Show(frame, YCEResources.Menu05);
             grid.ClearSelection();
+            grid.Rows[1].Selected = true;
             grid.Rows[0].Selected = true;
             Assert.Equal(new[] { YCEResources.Dialog04_14, YCEResources.Dialog00_01 },
                 Ui.Run(() => Ui.Click(list, "buttonEXPChannelsDELETE"), DialogResult.Yes, DialogResult.OK));
-            Assert.Equal(new[] { "EXP01[7]", "EXP02[8A]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.Equal(YCEUtility.EXPChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH1));
-            Assert.Equal(YCEUtility.EXPChannelStart + 1, Get(DataManager.DataManagerID.CHG1PresetCH2));
-            Assert.Equal(YCEUtility.EXPChannelStart + 1, Get(DataManager.DataManagerID.LastChannel));
+            Assert.Equal(new[] { "EXP01[8A]", "EXP02[9]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(YCEUtility.CHGroupNone, Get(DataManager.DataManagerID.CHG1PresetCH1));
+            Assert.Equal(YCEUtility.EXPChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH2));
+            Assert.Equal(YCEUtility.EXPChannelStart, Get(DataManager.DataManagerID.LastChannel));
 
             string print = Printout();
             SaveAndOpen(frame);
             Assert.Equal(print, Printout());
             Assert.Contains("8A", Printed("Preset 2"));
             exp = Node(frame, YCEResources.Menu05);
-            Assert.Equal(new[] { "EXP01[7]", "EXP02[8A]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.Equal(new[] { "7", "8A" }, Grid(Show(frame, YCEResources.Menu05)).Rows.Cast<DataGridViewRow>()
+            Assert.Equal(new[] { "EXP01[8A]", "EXP02[9]" }, exp.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(new[] { "8A", "9" }, Grid(Show(frame, YCEResources.Menu05)).Rows.Cast<DataGridViewRow>()
                 .Select(r => (string)r.Cells[Ui.Field<DataGridViewColumn>(Ui.Field<Form>(frame, "_DispForm"), "columnEXPChannelsChNo").Index].Value));
-            Assert.Equal("157.025", Ui.Field<MaskedTextBox>(Show(frame, exp.Nodes[1]), "frequencyTextBoxEXPChannelsEditRXFrequency").Text.Insert(3, "."));
+            Assert.Equal("157.050", Ui.Field<MaskedTextBox>(Show(frame, exp.Nodes[1]), "frequencyTextBoxEXPChannelsEditRXFrequency").Text.Insert(3, "."));
             frame.Dispose();
         }
 
@@ -220,6 +222,63 @@ namespace PRIVEVIA.Tests
             Assert.Equal("20 / 20", Ui.Field<TextBox>(list, "textBoxEXPChannelsNumber").Text);
             Assert.False(Ui.Field<Button>(list, "buttonEXPChannelsNEW").Enabled);
             Assert.Equal(YCEUtility.MaxEXPChannelsCount, Node(frame, YCEResources.Menu05).Nodes.Count);
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void UsableChannelsNewEditDeleteKeepPresetsAndPriorityOnTheirChannels()
+        {
+            MainFrame frame = Ui.Start();
+            Form setup = Show(frame, YCEResources.Menu01_04);
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset1").SelectedValue = 3;
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset2").SelectedValue = 10;
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1Preset3").SelectedValue = 7;
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1PriorityCH").SelectedValue = 10;
+            Ui.Field<ComboBox>(setup, "comboBoxChannelsSetupCHGroup1SubCH").SelectedValue = 2;
+
+            // NEW after the fifth row ("05"): a channel 68 at TX power LOW.
+            Form page = Show(frame, YCEResources.Menu04_03_01);
+            Assert.IsType<FormUsableChannelsCHGroup1>(page);
+            DataGridView grid = Grid(page);
+            grid.ClearSelection();
+            grid.Rows[4].Selected = true;
+            Press(page, "buttonUsableChannelGroupNew");
+            Form edit = Ui.Field<Form>(frame, "_DispForm");
+            Ui.Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex = 68;
+            Ui.Field<ComboBox>(edit, "comboChannelEditTXPower").SelectedValue = YCEUtility.TXPO_LOW_VALUE;
+            Assert.Empty(Ui.Run(() => Ui.Click(edit, "buttonChannelEditSave")));
+            Assert.Same(page, Ui.Field<Form>(frame, "_DispForm"));
+            Func<string[]> channels = () => Data().getChannelDataList(1).Select(c => c.CHDisp).ToArray();
+            Assert.Equal(new[] { "05", "68", "06" }, channels().Skip(4).Take(3));
+            Assert.Equal(new[] { 3, 11, 8, 11, 2 }, new[] { Get(DataManager.DataManagerID.CHG1PresetCH1), Get(DataManager.DataManagerID.CHG1PresetCH2),
+                Get(DataManager.DataManagerID.CHG1PresetCH3), Get(DataManager.DataManagerID.CHG1PriorityCH), Get(DataManager.DataManagerID.CHG1SubCH) });
+
+            // EDIT the new channel: TX power HI.
+            grid.ClearSelection();
+            grid.Rows[5].Selected = true;
+            Press(page, "buttonUsableChannelGroupEdit");
+            edit = Ui.Field<Form>(frame, "_DispForm");
+            Assert.Equal(68, Ui.Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex);
+            Ui.Field<ComboBox>(edit, "comboChannelEditTXPower").SelectedValue = YCEUtility.TXPO_HI_VALUE;
+            Assert.Empty(Ui.Run(() => Ui.Click(edit, "buttonChannelEditSave")));
+            Assert.Equal(YCEUtility.TXPO_HI_VALUE, Data().GetChannelData(1, 5).TXPO);
+
+            // DELETE "03" and "07" together, the last channel being "10" of group 1.
+            Data().SetData(DataManager.DataManagerID.UICChannelGroup, 3);
+            Data().SetData(DataManager.DataManagerID.LastChannel, 11);
+            grid.ClearSelection();
+            grid.Rows[7].Selected = true;
+            grid.Rows[2].Selected = true;
+            Assert.Equal(new[] { YCEResources.Dialog04_18 }, Ui.Run(() => Press(page, "buttonUsableChannelGroupDelete"), DialogResult.Yes));
+            Assert.Equal(new[] { "01", "02", "04", "05", "68", "06", "08", "09", "10" }, channels().Take(9));
+            Assert.Equal(new[] { YCEUtility.CHGroupNone, 9, YCEUtility.CHGroupNone, 9, 2, 9 }, new[] { Get(DataManager.DataManagerID.CHG1PresetCH1), Get(DataManager.DataManagerID.CHG1PresetCH2),
+                Get(DataManager.DataManagerID.CHG1PresetCH3), Get(DataManager.DataManagerID.CHG1PriorityCH), Get(DataManager.DataManagerID.CHG1SubCH), Get(DataManager.DataManagerID.LastChannel) });
+
+            string print = Printout();
+            Assert.Equal("10", Printed("Preset 2"));
+            SaveAndOpen(frame);
+            Assert.Equal(print, Printout());
+            Assert.Equal(channels().Select(c => c).ToArray(), Grid(Show(frame, YCEResources.Menu04_03_01)).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
             frame.Dispose();
         }
 
@@ -325,6 +384,12 @@ namespace PRIVEVIA.Tests
         {
             string line = Printout().Split('\n').Select(l => l.Trim()).First(l => l.StartsWith(key + ":"));
             return line.Substring(key.Length + 1).Trim();
+        }
+
+        /// <summary>Clicks a button of the page by its name (also one declared in a base page).</summary>
+        private static void Press(Form page, string name)
+        {
+            Controls(page).OfType<Button>().Single(b => b.Name == name).PerformClick();
         }
 
         private static DataGridView Grid(Form page)
