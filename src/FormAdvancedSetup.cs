@@ -237,11 +237,11 @@ namespace PRIVEVIA
             // array.
             int tmp1 = (int)dataManager.GetData(DataManager.DataManagerID.UICChannelGroup);
 
-            // If the UIC channel group currently points at Group 1 and Group 3 is not checked, it
+            // If the UIC channel group currently points at Group 1 and Group 1 is not checked, it
             // is moved to the destination's default index.
             if (GALVORIOUtility.UICChannelGroup[tmp1].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP1))
             {
-                if (!this.checkBoxAdvancedSetupGroup3.Checked)
+                if (!this.checkBoxAdvancedSetupGroup1.Checked)
                 {
                     // 仕向によって配列指定を変更する                           
                     int idx = 0;
@@ -288,7 +288,7 @@ namespace PRIVEVIA
             // points at Group 2.
             if (GALVORIOUtility.UICChannelGroup[tmp1].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP2))
             {
-                if (!this.checkBoxAdvancedSetupGroup3.Checked)
+                if (!this.checkBoxAdvancedSetupGroup2.Checked)
                 {
                     // 仕向によって配列指定を変更する                           
                     int idx = 0;
@@ -322,8 +322,8 @@ namespace PRIVEVIA
             mainFrame.TreeDisplayChanged();
             int tmp1 = (int)dataManager.GetData(DataManager.DataManagerID.UICChannelGroup);
 
-            // Here the condition reads Group 3's own box, so the reassignment happens only when
-            // Group 3 has just been cleared while the UIC channel group points at it.
+            // As for Groups 1 and 2, the reassignment happens only when Group 3 has just been
+            // cleared while the UIC channel group points at it.
             if (GALVORIOUtility.UICChannelGroup[tmp1].Equals(GALVORIOUtility.UIC_CHANNEL_GROUP_GROUP3))
             {
                 if (!this.checkBoxAdvancedSetupGroup3.Checked)

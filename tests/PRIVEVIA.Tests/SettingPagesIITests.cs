@@ -39,6 +39,14 @@ namespace PRIVEVIA.Tests
             page = Show(frame, YCEResources.Menu04);
             Assert.Equal("12345678", Ui.Field<TextBox>(page, "textBoxAdvancedSetupSerialNumber").Text);
             Assert.Equal("2024/01/31", Ui.Field<TextBox>(page, "textBoxAdvancedSetupProductionDate").Text);
+
+            // A group that is no longer usable is no longer the UIC channel group.
+            Data().SetData(DataManager.DataManagerID.UICChannelGroup, 3);
+            Ui.Field<CheckBox>(page, "checkBoxAdvancedSetupGroup3").Checked = true;
+            Ui.Field<CheckBox>(page, "checkBoxAdvancedSetupGroup1").Checked = false;
+            Assert.Equal(0, Get(DataManager.DataManagerID.UICChannelGroup));
+            Assert.Null(Node(frame, YCEResources.Menu01_04_01));
+            Assert.NotNull(Node(frame, YCEResources.Menu04_03_03));
             frame.Dispose();
         }
 
@@ -109,6 +117,7 @@ namespace PRIVEVIA.Tests
                 return grid.Rows.Cast<DataGridViewRow>().Select(r => (bool)r.Cells[scanMem.Index].Value).ToArray();
             };
             List<bool[]> ticks = new List<bool[]>();
+            string printBefore = Printout();
             foreach (string name in pages)
             {
                 bool[] before = shown(name);
@@ -123,6 +132,7 @@ namespace PRIVEVIA.Tests
             Assert.Equal(ticks[5][0], Data().GetEXPChannelData(0).SCANMemory == 1);
             Assert.Equal(ticks[3][0], Data().GetRGChannelData(0).SCANMemory == 1);
             string print = Printout();
+            Assert.NotEqual(printBefore, print);
 
             SaveAndOpen(frame);
             Assert.Equal(print, Printout());
@@ -279,6 +289,40 @@ namespace PRIVEVIA.Tests
             SaveAndOpen(frame);
             Assert.Equal(print, Printout());
             Assert.Equal(channels().Select(c => c).ToArray(), Grid(Show(frame, YCEResources.Menu04_03_01)).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+            frame.Dispose();
+        }
+
+        [Fact]
+        public void UsableRGAndWXChannelsSurviveSaveAndOpenAndTheWXNodeFollows()
+        {
+            MainFrame frame = Ui.Start();
+            Data().SetRGChannelData(new RGChannelData { Index = 0, FrequencyRX = "161000", CH1 = 'R', Enable = true });
+            Form rg = Show(frame, YCEResources.Menu04_03_04);
+            Assert.IsType<FormUsableChannelsRGCHGroup>(rg);
+            Grid(rg).Rows[0].Cells[Ui.Field<DataGridViewColumn>(rg, "columnUsableChannelsRGChGroup2").Index].Value = true;
+            Assert.Contains(new KeyValuePair<int, string>(YCEUtility.RGChannelStart, "R"),
+                Ui.Field<ComboBox>(Show(frame, YCEResources.Menu01_04), "comboBoxChannelsSetupCHGroup2Preset1").Items.Cast<KeyValuePair<int, string>>());
+
+            // No weather channel left: no WX node and no weather alert; one back: both back.
+            Form wx = Show(frame, YCEResources.Menu04_03_05);
+            DataGridView grid = Grid(wx);
+            int enable = Ui.Field<DataGridViewColumn>(wx, "columnUsableChannelsWXEnable").Index;
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                row.Cells[enable].Value = false;
+            }
+            Assert.Null(Node(frame, YCEResources.Menu01_04_04));
+            Assert.False(Ui.Field<ComboBox>(Show(frame, YCEResources.Menu01_04), "comboBoxChannelsSetupWeatherAlert").Enabled);
+            grid = Grid(Show(frame, YCEResources.Menu04_03_05));
+            grid.Rows[2].Cells[enable].Value = true;
+            Assert.NotNull(Node(frame, YCEResources.Menu01_04_04));
+
+            string print = Printout();
+            SaveAndOpen(frame);
+            Assert.Equal(print, Printout());
+            Assert.True(Data().GetRGChannelData(0).ChGroup2Enable);
+            Assert.Equal(new[] { false, false, true, false }, Grid(Show(frame, YCEResources.Menu04_03_05)).Rows.Cast<DataGridViewRow>().Take(4).Select(r => (bool)r.Cells[enable].Value));
+            Assert.Equal(1, Grid(Show(frame, YCEResources.Menu01_04_04)).Rows.Count);
             frame.Dispose();
         }
 
