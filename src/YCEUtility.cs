@@ -204,7 +204,7 @@ namespace PRIVEVIA
         internal const int RetryCount = 3;
 
         /// <summary>First wait of the status poll, in milliseconds; doubled on each retry.</summary>
-        internal const int RetryInterval = 100;
+        internal const int RetryInterval = 20;
 
         internal enum ReadMode
         {
