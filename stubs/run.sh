@@ -4,8 +4,7 @@
 # through ./COM7 in the folder run/, starts the program there with the shim preloaded, and stops
 # the radio when the program exits. The radio writes every change back to IMAGE.dat and logs each
 # request and reply in run/radio.log.
-# Without IMAGE.dat it uses run/radio.dat, made on first use from the USA default image with a
-# firmware version the program accepts (0x1D-0x1F = 01 00 41).
+# Without IMAGE.dat it uses run/radio.dat, a copy of the USA default image made on first use.
 # In the program, choose Option > Serial Port > "Serial Port (COM7)" once; the choice is kept.
 # Usage: stubs/run.sh [IMAGE.dat]
 set -euo pipefail
@@ -16,10 +15,7 @@ mkdir -p "$run"
 
 if [ $# -eq 0 ]; then
     image="$run/radio.dat"
-    if [ ! -e "$image" ]; then
-        python3 -c 'import sys; d = bytearray(open(sys.argv[1], "rb").read()); d[0x1D:0x20] = b"\x01\x00\x41"; open(sys.argv[2], "wb").write(d)' \
-            "$root/src/IniFiles/USA_0001.dat" "$image"
-    fi
+    [ -e "$image" ] || cp "$root/src/IniFiles/USA_0001.dat" "$image"
 else
     image="$(realpath "$1")"
 fi

@@ -109,15 +109,11 @@ namespace PRIVEVIA.Tests
         }
 
         /// <summary>
-        /// The default image as a radio holds it: with a firmware version (0x1D-0x1F) the program
-        /// accepts, contrast 3 and key beep high.
+        /// The default image as a radio holds it, with contrast 3 and key beep high.
         /// </summary>
         private static byte[] RadioImage()
         {
             byte[] image = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(typeof(MainFrame).Assembly.Location), "IniFiles", "USA_0001.dat"));
-            image[0x1D] = 0x01;
-            image[0x1E] = 0x00;
-            image[0x1F] = 0x41;
             image[49] = 2;
             image[50] = 2;
             return image;
