@@ -1,7 +1,7 @@
 namespace PRIVEVIA
 {
-    /// <summary>ユーザーチャンネルグループ1設定フォーム</summary>
-    public class FormUsableChannelsCHGroup1 : FormUsableChannelsCHGroupBase
+    /// <summary>ユーザーチャンネルグループ1設定フォーム (グループ3のフォームを番号違いで使う)</summary>
+    public class FormUsableChannelsCHGroup1 : FormUsableChannelsCHGroup3
     {
         /// <summary>コンストラクタ</summary>
         public FormUsableChannelsCHGroup1()

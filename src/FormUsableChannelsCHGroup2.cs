@@ -1,7 +1,7 @@
 namespace PRIVEVIA
 {
-    /// <summary>ユーザーチャンネルグループ2設定フォーム</summary>
-    public class FormUsableChannelsCHGroup2 : FormUsableChannelsCHGroupBase
+    /// <summary>ユーザーチャンネルグループ2設定フォーム (グループ3のフォームを番号違いで使う)</summary>
+    public class FormUsableChannelsCHGroup2 : FormUsableChannelsCHGroup3
     {
         /// <summary>コンストラクタ</summary>
         public FormUsableChannelsCHGroup2()

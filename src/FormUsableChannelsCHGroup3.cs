@@ -25,11 +25,28 @@ namespace PRIVEVIA
         /// <summary>rowCount</summary>
         private int _RowCount;  //Refreshで使用
 
+        /// <summary>チャンネルグループ番号 [1～3] (FormUsableChannelsCHGroup1/2 はこのフォームを番号違いで使う)</summary>
+        private int _Group;
+        /// <summary>削除確認ダイアログのキャプション</summary>
+        private string _Caption;
+        /// <summary>プリセットチャンネルのグループ種別</summary>
+        private int _PresetCHGroupType;
+
         #region コンストラクタ
 
         /// <summary>コンストラクタ</summary>
         public FormUsableChannelsCHGroup3()
+            : this(3, YCEResources.Menu04_03_03, YCEUtility.PresetCHGroupType_CHGroup3)
         {
+        }
+
+        /// <summary>チャンネルグループ番号を指定するコンストラクタ</summary>
+        protected FormUsableChannelsCHGroup3(int group, string caption, int presetCHGroupType)
+        {
+            this._Group = group;
+            this._Caption = caption;
+            this._PresetCHGroupType = presetCHGroupType;
+
             // The flag is raised before the designer setup so that grid events fired while the
             // columns are built are ignored by the handlers that check it.
             this._Initializing = true;
@@ -59,7 +76,7 @@ namespace PRIVEVIA
             var dm = YCEUtility.GetDataManager();
             // This count is the baseline that Refresh compares against to tell whether a channel
             // was added while this screen was away.
-            this._RowCount = dm.getChannelDataList(3).Count;
+            this._RowCount = dm.getChannelDataList(this._Group).Count;
 
             this.SelectedDataIndex = 0;
 
@@ -81,7 +98,7 @@ namespace PRIVEVIA
             // rows are rebuilt.
             this.Visible = true;
 
-            var dt = YCEUtility.GetDataManager().getChannelDataList(3);
+            var dt = YCEUtility.GetDataManager().getChannelDataList(this._Group);
             //画面クリア
             this.dataGridViewUsableChannelsCHGroup3.Rows.Clear();
             // A null NullValue makes empty image cells show nothing instead of the image column's
@@ -224,9 +241,9 @@ namespace PRIVEVIA
         {
             var dm = YCEUtility.GetDataManager();
             // 判定を行い、追加時には追加された位置にカーソルを移動させる
-            if (this._RowCount < dm.getChannelDataList(3).Count)
+            if (this._RowCount < dm.getChannelDataList(this._Group).Count)
             {
-                this._RowCount = dm.getChannelDataList(3).Count;
+                this._RowCount = dm.getChannelDataList(this._Group).Count;
                 this._NowVerticalScrollIndex = this.SelectedDataIndex + 1;
                 this.updateDisplay(this.SelectedDataIndex + 1);
             }
@@ -270,7 +287,7 @@ namespace PRIVEVIA
             {
                 var po = (int)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 var chIndex = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);
-                var chData = dm.GetChannelData(3, chIndex, true);
+                var chData = dm.GetChannelData(this._Group, chIndex, true);
                 chData.TXPO = Convert.ToByte(po);
                 // Any power other than LOW forces P-UP to OFF, which keeps the stored data in line
                 // with the read-only P-UP cell.
@@ -278,16 +295,16 @@ namespace PRIVEVIA
                 {
                     chData.PUP = Convert.ToByte(YCEUtility.PUP.OFF);
                 }
-                dm.SetChannelData(3, chData, false);
+                dm.SetChannelData(this._Group, chData, false);
             }
 
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup3PUP.Index)
             {
                 var pup = (string)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 var chIndex = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);
-                var chData = dm.GetChannelData(3, chIndex, true);
+                var chData = dm.GetChannelData(this._Group, chIndex, true);
                 chData.PUP = Convert.ToByte(Enum.Parse(typeof(YCEUtility.PUP), pup));
-                dm.SetChannelData(3, chData, false);
+                dm.SetChannelData(this._Group, chData, false);
 
             }
 
@@ -295,9 +312,9 @@ namespace PRIVEVIA
             {
                 var interShipCH = (bool)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
                 var chIndex = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);
-                var chData = dm.GetChannelData(3, chIndex, true);
+                var chData = dm.GetChannelData(this._Group, chIndex, true);
                 chData.InterShipCH = Convert.ToByte(interShipCH);
-                dm.SetChannelData(3, chData, false);
+                dm.SetChannelData(this._Group, chData, false);
             }
 
             // The grid is rebuilt after each save so that the P-UP read-only state and colours
@@ -383,7 +400,7 @@ namespace PRIVEVIA
             if (e.RowIndex < 0) { return; }
 
             var dm = YCEUtility.GetDataManager();
-            var chData = dm.GetChannelData(3, e.RowIndex, true);
+            var chData = dm.GetChannelData(this._Group, e.RowIndex, true);
             // Later status messages overwrite earlier ones, so the column-specific messages below
             // take precedence over the general one.
             if (chData.TXPO == YCEUtility.TXPO_OFF_VALUE || chData.TXPO == YCEUtility.TXPO_HI_VALUE)
@@ -460,7 +477,7 @@ namespace PRIVEVIA
             // false opens the edit screen in new or insert mode; moveChannelDataEdit passes true
             // for edit mode.
             parentForm.ChannelEditMode = false;
-            parentForm.ChannelEditGroup = 3;
+            parentForm.ChannelEditGroup = this._Group;
             parentForm.UpdateDisplay(typeof(FormChannelEdit).Name);
         }
         /// <summary>EditButtonClick</summary>
@@ -482,7 +499,7 @@ namespace PRIVEVIA
             // cannot be parsed opens nothing.
             if (int.TryParse((string)cell.Value, out int index))
             {
-                parentForm.ChannelEditGroup = 3;
+                parentForm.ChannelEditGroup = this._Group;
                 this.SelectedDataIndex = index;
                 parentForm.ChannelIndex = this.SelectedDataIndex;
                 parentForm.ChannelEditMode = true;
@@ -509,7 +526,7 @@ namespace PRIVEVIA
             }
 
             // Nothing is changed unless the user confirms with Yes.
-            if (MessageBox.Show(YCEResources.Dialog04_18, YCEResources.Menu04_03_03, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes)
+            if (MessageBox.Show(YCEResources.Dialog04_18, this._Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes)
             {
                 return;
             }
@@ -521,7 +538,7 @@ namespace PRIVEVIA
             int delMaxIndex = 0;
             // This step must run while the channels still exist; its min and max indexes are
             // needed by the adjustment after the delete.
-            dm.DelLastChannelAdjustPre(delIndexes, YCEUtility.EditChannelGroup.Group3, out delMinIndex, out delMaxIndex);
+            dm.DelLastChannelAdjustPre(delIndexes, (YCEUtility.EditChannelGroup)this._Group, out delMinIndex, out delMaxIndex);
 
             // 選択したチャンネル毎に関連設定を削除する
             // From the highest channel down, so each number still names the channel it named
@@ -529,14 +546,14 @@ namespace PRIVEVIA
             foreach (var item in delIndexes.OrderByDescending(i => i))
             {
                 // プリセットチャンネルから削除する
-                dm.DeletePresetChannel(item + 1, YCEUtility.PresetCHGroupType_CHGroup3);
+                dm.DeletePresetChannel(item + 1, this._PresetCHGroupType);
                 // プライオリティサブチャンネルから削除する
-                dm.DeletePrioritySubChannel(item + 1, 3);
+                dm.DeletePrioritySubChannel(item + 1, this._Group);
             }
 
             // Channel data is removed only after the preset and priority references to it are
             // cleared.
-            dm.DeleteChannelData(3, delIndexes);
+            dm.DeleteChannelData(this._Group, delIndexes);
 
             //削除後に無限ループ対策チャンネル有効範囲調整を行う
             dm.DelLastChannelAdjust(delMinIndex, delMaxIndex);

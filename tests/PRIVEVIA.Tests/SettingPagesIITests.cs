@@ -252,7 +252,7 @@ namespace PRIVEVIA.Tests
             DataGridView grid = Grid(page);
             grid.ClearSelection();
             grid.Rows[4].Selected = true;
-            Press(page, "buttonUsableChannelGroupNew");
+            Press(page, "buttonUsableChannelGroup3New");
             Form edit = Ui.Field<Form>(frame, "_DispForm");
             Ui.Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex = 68;
             Ui.Field<ComboBox>(edit, "comboChannelEditTXPower").SelectedValue = YCEUtility.TXPO_LOW_VALUE;
@@ -266,7 +266,7 @@ namespace PRIVEVIA.Tests
             // EDIT the new channel: TX power HI.
             grid.ClearSelection();
             grid.Rows[5].Selected = true;
-            Press(page, "buttonUsableChannelGroupEdit");
+            Press(page, "buttonUsableChannelGroup3Edit");
             edit = Ui.Field<Form>(frame, "_DispForm");
             Assert.Equal(68, Ui.Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex);
             Ui.Field<ComboBox>(edit, "comboChannelEditTXPower").SelectedValue = YCEUtility.TXPO_HI_VALUE;
@@ -279,7 +279,7 @@ namespace PRIVEVIA.Tests
             grid.ClearSelection();
             grid.Rows[7].Selected = true;
             grid.Rows[2].Selected = true;
-            Assert.Equal(new[] { YCEResources.Dialog04_18 }, Ui.Run(() => Press(page, "buttonUsableChannelGroupDelete"), DialogResult.Yes));
+            Assert.Equal(new[] { YCEResources.Dialog04_18 }, Ui.Run(() => Press(page, "buttonUsableChannelGroup3Delete"), DialogResult.Yes));
             Assert.Equal(new[] { "01", "02", "04", "05", "68", "06", "08", "09", "10" }, channels().Take(9));
             Assert.Equal(new[] { YCEUtility.CHGroupNone, 9, YCEUtility.CHGroupNone, 9, 2, 9 }, new[] { Get(DataManager.DataManagerID.CHG1PresetCH1), Get(DataManager.DataManagerID.CHG1PresetCH2),
                 Get(DataManager.DataManagerID.CHG1PresetCH3), Get(DataManager.DataManagerID.CHG1PriorityCH), Get(DataManager.DataManagerID.CHG1SubCH), Get(DataManager.DataManagerID.LastChannel) });
