@@ -490,7 +490,8 @@ namespace PRIVEVIA
             }
 
 
-            // 全ての対象のプリセットを削除
+            // 全ての対象のプリセットを削除 (highest first: each one moves the presets above it down)
+            deleteIndexList.Sort((a, b) => b.CompareTo(a));
             foreach (int index in deleteIndexList)
             {
                 // Presets are removed by channel number built from the pre-deletion index. This

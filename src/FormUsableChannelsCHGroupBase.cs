@@ -493,8 +493,8 @@ namespace PRIVEVIA
             // needed by the adjustment after the delete.
             dm.DelLastChannelAdjustPre(delIndexes, (YCEUtility.EditChannelGroup)this._Group, out delMinIndex, out delMaxIndex);
 
-            // 選択したチャンネル毎に関連設定を削除する
-            foreach (var item in delIndexes)
+            // 選択したチャンネル毎に関連設定を削除する (highest first: each one moves the references above it down)
+            foreach (var item in delIndexes.OrderByDescending(i => i))
             {
                 // プリセットチャンネルから削除する
                 dm.DeletePresetChannel(item + 1, this._PresetCHGroupType);

@@ -91,6 +91,43 @@ namespace PRIVEVIA.Tests
         }
 
         [Fact]
+        public void DeletingSeveralChannelsKeepsPresetsOnTheirChannels()
+        {
+            MainFrame frame = Ui.Start();
+            DataManager dm = YCEUtility.GetDataManager();
+            TreeView tree = Ui.Field<TreeView>(frame, "treeViewStart");
+            for (int i = 0; i < 3; i++)
+            {
+                dm.SetEXPChannelData(new EXPChannelData { Index = i, FrequencyRX = "157025", FrequencyTX = "", CH1 = (char)('A' + i), ChGroup1Enable = true, Enable = true });
+            }
+            // Group 1 presets on channels 3, 6, 7 and EXP channels 101, 102; rows 2 and 5, then EXP
+            // rows 0 and 1 are deleted, chosen lowest row last (the selection lists it first).
+            int[] presets = { 3, 6, 7, YCEUtility.EXPChannelStart + 1, YCEUtility.EXPChannelStart + 2 };
+            ID[] ids = { ID.CHG1PresetCH1, ID.CHG1PresetCH2, ID.CHG1PresetCH3, ID.CHG1PresetCH4, ID.CHG1PresetCH5 };
+            for (int i = 0; i < ids.Length; i++)
+            {
+                dm.SetData(ids[i], presets[i]);
+            }
+            int channel7 = dm.GetChannelData(1, 6).BaseChannelNo;
+            foreach (var (node, grid, delete, rows) in new[] { (YCEResources.Menu04_03_01, "dataGridViewUsableChannelsCHGroup", "buttonUsableChannelGroupDelete", new[] { 5, 2 }),
+                (YCEResources.Menu05, "dataGridViewEXPChannels", "buttonEXPChannelsDELETE", new[] { 1, 0 }) })
+            {
+                Ui.Run(() =>
+                {
+                    Select(tree, node);
+                    DataGridView view = Field<DataGridView>(Page(frame), grid);
+                    view.ClearSelection();
+                    Array.ForEach(rows, r => view.Rows[r].Selected = true);
+                    Field<Button>(Page(frame), delete).PerformClick();
+                }, DialogResult.Yes, DialogResult.OK);
+            }
+            Assert.Equal(new object[] { 0xFF, 0xFF, 5, 0xFF, YCEUtility.EXPChannelStart }, ids.Select(dm.GetData));
+            Assert.Equal(channel7, dm.GetChannelData(1, 4).BaseChannelNo);
+            Assert.Equal("C", dm.GetEXPChannelData(0).CH);
+            frame.Dispose();
+        }
+
+        [Fact]
         public void InputBoxesTakeOnlyTheCharactersTheirDataHolds()
         {
             // Digits only for the MMSI and ATIS boxes, typed or pasted; text set by the code stays.
