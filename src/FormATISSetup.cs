@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public class FormATISSetup : Form, IFormBase
+    public class FormATISSetup : FormPageBase, IFormBase
     {
         #region フィールド
 
@@ -68,26 +68,13 @@ namespace PRIVEVIA
 
         #region メソッド
 
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
 
         /// <summary>
         /// 定義されたATIS電波型式で動作する周波数帯（チャンネル）グループの利用状況取得
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

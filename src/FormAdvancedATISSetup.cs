@@ -9,7 +9,7 @@ namespace PRIVEVIA
 	/// Settings page for ATIS: the enable flag, three usable channel groups, and clearing the
 	/// stored ATIS code on the radio.
 	/// </summary>
-	public class FormAdvancedATISSetup : Form, IFormBase
+	public class FormAdvancedATISSetup : FormPageBase, IFormBase
 	{
 		private System.ComponentModel.IContainer components = null;
 		private CheckBox checkBoxAdvancedSetupATISSetupATISEnable;
@@ -60,6 +60,11 @@ namespace PRIVEVIA
 		/// </summary>
 		public override void Refresh()
 		{
+			if (EnabledChanging)
+			{
+				return;
+			}
+
 			// Setting SelectedValue and Checked below raises change events. Without the flag,
 			// CheckedChanged would call Refresh again and the combo handlers would store values.
 			this._Initializing = true;

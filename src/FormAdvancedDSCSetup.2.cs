@@ -3,11 +3,16 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-	public partial class FormAdvancedDSCSetup : Form, IFormBase
+	public partial class FormAdvancedDSCSetup : FormPageBase, IFormBase
 	{
 		// フォームの更新
 		public override void Refresh()
 		{
+			if (EnabledChanging)
+			{
+				return;
+			}
+
 			// While this flag is set the SelectedIndexChanged handlers return early, so filling
 			// the combo boxes here does not write the values straight back into the data manager.
 			// It must be set before the first SelectedItem assignment and cleared only after the

@@ -8,7 +8,7 @@ namespace PRIVEVIA
 	/// <summary>
 	/// 標準機能/高度な機能/DSC設定フォーム
 	/// </summary>
-	public partial class FormAdvancedDSCSetup : Form, IFormBase
+	public partial class FormAdvancedDSCSetup : FormPageBase, IFormBase
 	{
 		/// <summary>
 		/// All Ships Call 遭難通信可否変更時の処理です。

@@ -7,7 +7,7 @@ namespace PRIVEVIA
     /// <summary>
     /// DSCセットアップ(詳細設定)フォーム
     /// </summary>
-	public partial class FormAdvancedDSCSetup : Form, IFormBase
+	public partial class FormAdvancedDSCSetup : FormPageBase, IFormBase
     {
         #region  安全 ｸﾞﾙｰﾌﾟ 通報緊急 通話の放送指示(Enter)
 

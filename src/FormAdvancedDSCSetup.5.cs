@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public partial class FormAdvancedDSCSetup : Form, IFormBase
+    public partial class FormAdvancedDSCSetup : FormPageBase, IFormBase
     {
         /// <summary>
         /// Builds the four DSC setup tabs; every combo and checkbox wires a change handler here.

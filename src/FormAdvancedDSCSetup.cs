@@ -7,7 +7,7 @@ using System.Management;
 
 namespace PRIVEVIA
 {
-    public partial class FormAdvancedDSCSetup : Form, IFormBase
+    public partial class FormAdvancedDSCSetup : FormPageBase, IFormBase
     {
         /// <summary>
         /// Set to true at the start of construction and back to false only after every list has

@@ -10,7 +10,7 @@ namespace PRIVEVIA
     /// Settings page for the radio. Each control writes straight into the shared DataManager when
     /// it changes, so there is no separate save step and CheckData has nothing to validate.
     /// </summary>
-    public class FormAdvancedSetup : System.Windows.Forms.Form, IFormBase
+    public class FormAdvancedSetup : FormPageBase, IFormBase
     {
         /// <summary>
         /// While this is true, every change handler returns at once. Filling controls from
@@ -118,6 +118,11 @@ namespace PRIVEVIA
         /// <remarks></remarks>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // The same guard as in the constructor. It is cleared before base.Refresh so that
             // later user edits are written back.
             this._Initializing = true;

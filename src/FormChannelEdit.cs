@@ -11,7 +11,7 @@ namespace PRIVEVIA
     /// Editor for one channel entry of a channel group. MainFrame hosts it and supplies the group,
     /// index and mode, and CheckData reports unsaved changes when the user leaves.
     /// </summary>
-    public class FormChannelEdit : Form, IFormBase
+    public class FormChannelEdit : FormPageBase, IFormBase
     {
         /// <summary>
         /// While true, the SelectedIndexChanged handlers return at once. Binding a DataSource or
@@ -95,6 +95,11 @@ namespace PRIVEVIA
 
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             _Initializing = true;
             MainFrame mainFrm = this.ParentForm as MainFrame;
             if (mainFrm == null)

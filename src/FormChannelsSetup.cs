@@ -8,7 +8,7 @@ namespace PRIVEVIA {
     /// choice is written to the shared DataManager the moment the selection changes. Refresh
     /// reloads all controls from that data.
     /// </summary>
-    public class FormChannelsSetup : Form, IFormBase {
+    public class FormChannelsSetup : FormPageBase, IFormBase {
         private System.ComponentModel.IContainer components = null;
         private TabControl tabControlChannelsSetup;
         private TabPage tabPageChannelsSetupGeneral;
@@ -359,6 +359,11 @@ namespace PRIVEVIA {
         /// _Initializing set, so none of these assignments is written back.
         /// </summary>
         public override void Refresh() {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             this._Initializing = true;
 
             // This must run before the SelectedValue assignments below, because rebinding moves

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public partial class FormChannelsSetupCHGroup1 : Form, IFormBase
+    public partial class FormChannelsSetupCHGroup1 : FormPageBase, IFormBase
     {
         private bool _Initializing = false;
         private int _NowVerticalScrollIndex = 0;
@@ -29,6 +29,11 @@ namespace PRIVEVIA
 
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             updateDisplay(-1);
         }
 

@@ -7,7 +7,7 @@ namespace PRIVEVIA
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class FormChannelsSetupCHGroup2 : Form, IFormBase
+    public class FormChannelsSetupCHGroup2 : FormPageBase, IFormBase
     {
         /// <summary>
         /// Set while rows are being filled in code, so the handlers below don't treat programmatic
@@ -55,6 +55,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             this.updateDisplay(-1);
         }
 

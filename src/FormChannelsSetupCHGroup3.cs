@@ -10,7 +10,7 @@ namespace PRIVEVIA
     /// <summary>
     /// チャンネルグループ3の設定画面
     /// </summary>
-    public partial class FormChannelsSetupCHGroup3 : Form, IFormBase
+    public partial class FormChannelsSetupCHGroup3 : FormPageBase, IFormBase
     {
         private Boolean _Initializing;      // 初期化中フラグ
         private int _NowVerticalScrollIndex;    // 表示されている行の上端の行番号
@@ -47,6 +47,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             updateDisplay(-1);
         }
 

@@ -9,7 +9,7 @@ namespace PRIVEVIA
     /// <summary>
     /// EXP Ch. (CH-Group TAB)タブフォーム
     /// </summary>
-    public partial class FormChannelsSetupEXPCHGroup : Form, IFormBase
+    public partial class FormChannelsSetupEXPCHGroup : FormPageBase, IFormBase
     {
         /// <summary>
         /// グリッドビューで選択している行のインデックス
@@ -54,6 +54,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             updateDisplay( -1);
         }
 

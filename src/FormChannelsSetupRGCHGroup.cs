@@ -8,7 +8,7 @@ using System.Drawing;
 
 namespace PRIVEVIA
 {
-	public partial class FormChannelsSetupRGCHGroup : Form, IFormBase
+	public partial class FormChannelsSetupRGCHGroup : FormPageBase, IFormBase
 	{
         private bool _Initializing;
 		private int _NowVerticalScrollIndex		= 0;
@@ -31,6 +31,11 @@ namespace PRIVEVIA
 
 		public override void Refresh()
 		{
+			if (EnabledChanging)
+			{
+				return;
+			}
+
 			updateDisplay(-1);
 		}
 

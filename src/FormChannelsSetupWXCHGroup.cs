@@ -9,7 +9,7 @@ namespace PRIVEVIA
 	/// Channels Setup page of the weather channels: RX frequency and SCAN MEM of each enabled
 	/// weather channel.
 	/// </summary>
-	public partial class FormChannelsSetupWXCHGroup : Form, IFormBase
+	public partial class FormChannelsSetupWXCHGroup : FormPageBase, IFormBase
 	{
 		private bool _Initializing;
 
@@ -22,6 +22,11 @@ namespace PRIVEVIA
 
 		public override void Refresh()
 		{
+			if (EnabledChanging)
+			{
+				return;
+			}
+
 			// Suppresses CellValueChanged while the grid is rebuilt.
 			_Initializing = true;
 

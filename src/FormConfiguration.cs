@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-	public partial class FormConfiguration : Form, IFormBase
+	public partial class FormConfiguration : FormPageBase, IFormBase
 	{
 		/// <summary>
 		/// True while the combos are being bound or filled from DataManager. The
@@ -177,6 +177,11 @@ namespace PRIVEVIA
 		/// </summary>
 		public override void Refresh()
 		{
+			if (EnabledChanging)
+			{
+				return;
+			}
+
 			// The handlers are suppressed while values are copied from DataManager, so assigning
 			// SelectedValue does not write them back or rerun the LastSoftKeyGroup check.
 			this._Initializing = true;

@@ -8,7 +8,7 @@ namespace PRIVEVIA
 	/// <summary>
 	/// DSC SetupƉʐݒ肷
 	/// </summary>
-	public partial class FormDSCSetup : Form, IFormBase
+	public partial class FormDSCSetup : FormPageBase, IFormBase
 	{
 		// ʗp\bhI
 
@@ -101,26 +101,13 @@ namespace PRIVEVIA
 			
 		}
 
-		/// <summary>
-		/// True while Mono passes an Enabled change to this page. A modal dialog disables and
-		/// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-		/// which would reload the page (dropping what was typed) and show it even when hidden.
-		/// </summary>
-		private bool _EnabledChanging;
-
-		protected override void OnEnabledChanged(EventArgs e)
-		{
-			_EnabledChanging = true;
-			base.OnEnabledChanged(e);
-			_EnabledChanging = false;
-		}
 
 		/// <summary>
 		/// \ʂfBvC
 		/// </summary>
 		public override void Refresh()
 		{
-			if (_EnabledChanging)
+			if (EnabledChanging)
 			{
 				return;
 			}

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public partial class FormEXPChannels : Form, IFormBase
+    public partial class FormEXPChannels : FormPageBase, IFormBase
     {
         #region Variables
 
@@ -39,6 +39,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // This keeps CellValueChanged from treating the row-by-row population below as user
             // edits. It must be cleared again only after all cells are filled.
             _Initializing = true;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public partial class FormEXPChannelsEdit : Form, IFormBase
+    public partial class FormEXPChannelsEdit : FormPageBase, IFormBase
     {
         /// <summary>
         /// EXPチャンネル情報
@@ -27,6 +27,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // A CANCEL agreed on before, whose flag no tree change used up (the list node was
             // already selected), must not let the next check pass.
             this.cancelFlag = false;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public partial class FormGPSSetup : Form, IFormBase
+    public partial class FormGPSSetup : FormPageBase, IFormBase
     {
         #region _Initializing (フィールド)
 
@@ -74,6 +74,11 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // Setting SelectedValue and SelectedItem below fires the change handlers; the flag
             // keeps them from writing the loaded values straight back to the store.
             _Initializing = true;

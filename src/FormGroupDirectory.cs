@@ -10,7 +10,7 @@ namespace PRIVEVIA
     /// <summary>
     ///     Form class for displaying group directory.
     /// </summary>
-    public class FormGroupDirectory : Form, IFormBase
+    public class FormGroupDirectory : FormPageBase, IFormBase
     {
         private IContainer components = null;
         private DataGridViewTextBoxColumn columnGroupDirectoryGroupName;
@@ -38,26 +38,13 @@ namespace PRIVEVIA
         public int SelectedDataIndex { get; set; }
 
         // --- UPDATE_V2.0.0.0_END --->
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
 
         /// <summary>
         ///     Refresh display
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

@@ -9,7 +9,7 @@ namespace PRIVEVIA
     /// <summary>
     /// グループ編集フォームクラス
     /// </summary>
-    public class FormGroupDirectoryEdit : Form, IFormBase
+    public class FormGroupDirectoryEdit : FormPageBase, IFormBase
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,26 +18,13 @@ namespace PRIVEVIA
             this.InitializeComponent();
         }
 
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
 
         /// <summary>
         /// フォーム初期化
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

@@ -8,7 +8,7 @@ namespace PRIVEVIA
     /// <summary>
     ///     Form class for displaying individual directory.
     /// </summary>
-    public class FormIndividualDirectory : Form, IFormBase
+    public class FormIndividualDirectory : FormPageBase, IFormBase
     {
         private IContainer components = null;
         private DataGridViewTextBoxColumn columnIndividualDirectoryIndividualName;
@@ -34,26 +34,13 @@ namespace PRIVEVIA
         /// </summary>
         public int SelectedDataIndex { get; set; }
 
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
 
         /// <summary>
         ///     Refresh display
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

@@ -9,7 +9,7 @@ namespace PRIVEVIA
     /// <summary>
     ///     Form class for displaying individual directory edit.
     /// </summary>
-    public class FormIndividualDirectoryEdit : Form, IFormBase
+    public class FormIndividualDirectoryEdit : FormPageBase, IFormBase
     {
         private FormIndividualDirectory
             _FormIndividualDirectory; // UPDATE_V2.9.1.0 Connect ID and Individual name setting form
@@ -31,26 +31,13 @@ namespace PRIVEVIA
             InitializeComponent();
         }
 
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
 
         /// <summary>
         ///     Refresh display
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

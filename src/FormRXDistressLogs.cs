@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace PRIVEVIA
 {
-    public class FormRXDistressLogs : Form, IFormBase
+    public class FormRXDistressLogs : FormPageBase, IFormBase
     {
         private bool _Initializing;
         private System.ComponentModel.IContainer components;
@@ -30,23 +30,9 @@ namespace PRIVEVIA
             _Initializing = false;
         }
 
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(System.EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
-
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

@@ -8,7 +8,7 @@ namespace PRIVEVIA
     /// <remarks><para>[説明]<br/>
     /// 送信ログ画面のクラスです。
     /// </para></remarks>
-    public partial class FormTransmittedLogs : Form, PRIVEVIA.IFormBase
+    public partial class FormTransmittedLogs : FormPageBase, PRIVEVIA.IFormBase
     {
         private bool _Initializing = false;			//画面初期化中ならtrue
 
@@ -24,25 +24,12 @@ namespace PRIVEVIA
         #endregion
 
         #region [OnEnabledChanged]
-        /// <summary>
-        /// True while Mono passes an Enabled change to this page. A modal dialog disables and
-        /// re-enables every open form, and Mono's Control.OnEnabledChanged then calls Refresh(),
-        /// which would reload the page (dropping what was typed) and show it even when hidden.
-        /// </summary>
-        private bool _EnabledChanging;
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
-        }
         #endregion
 
         #region [Refresh]
         public override void Refresh()
         {
-            if (_EnabledChanging)
+            if (EnabledChanging)
             {
                 return;
             }

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace PRIVEVIA
 {
     /// <summary>ユーザーチャンネルグループ3設定フォーム</summary>
-    public class FormUsableChannelsCHGroup3 : Form, IFormBase
+    public class FormUsableChannelsCHGroup3 : FormPageBase, IFormBase
     {
         /// <summary>フォーム生成中フラグ</summary>
         private bool _Initializing;
@@ -239,6 +239,11 @@ namespace PRIVEVIA
         /// <summary>再画面表示(Refreshで実行)</summary>
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             var dm = YCEUtility.GetDataManager();
             // 判定を行い、追加時には追加された位置にカーソルを移動させる
             if (this._RowCount < dm.getChannelDataList(this._Group).Count)

@@ -8,7 +8,7 @@ namespace PRIVEVIA
     /// Advanced Setup > Usable Channels page of the RG channels: the channel groups each RG
     /// channel belongs to, with its frequencies and power settings.
     /// </summary>
-    public partial class FormUsableChannelsRGCHGroup : Form, IFormBase
+    public partial class FormUsableChannelsRGCHGroup : FormPageBase, IFormBase
     {
         #region Variables
 
@@ -34,6 +34,11 @@ namespace PRIVEVIA
 
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // Keeps CellValueChanged from saving the cells filled below.
             _Initializing = true;
 

@@ -8,7 +8,7 @@ namespace PRIVEVIA
     /// Advanced Setup > Usable Channels page of the weather channels: which of all weather
     /// channels are enabled.
     /// </summary>
-    public partial class FormUsableChannelsWXCHGroup : Form, IFormBase
+    public partial class FormUsableChannelsWXCHGroup : FormPageBase, IFormBase
     {
         #region Variables
 
@@ -34,6 +34,11 @@ namespace PRIVEVIA
 
         public override void Refresh()
         {
+            if (EnabledChanging)
+            {
+                return;
+            }
+
             // Keeps CellValueChanged from saving the cells filled below.
             _Initializing = true;
 
