@@ -32,7 +32,7 @@ namespace PRIVEVIA
             set
             {
                 _PrintText = value;
-                // Sections may hold CR, LF or CRLF line ends; the file gets CRLF.
+                // Sections may hold CR, LF or CRLF line ends; the file gets Environment.NewLine.
                 textBoxPrintToFileText.Text = string.Concat(value).Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
             }
         }

@@ -1657,7 +1657,7 @@ namespace PRIVEVIA
                 pDoc.PrinterSettings = pd.PrinterSettings;
                 pDoc.DocumentName = YCEUtility.DocumentName;
                 // Margins are in hundredths of an inch, so 30 gives 0.3 inch on each side.
-                pDoc.PrinterSettings.DefaultPageSettings.Margins = new Margins(30, 30, 30, 30);
+                pDoc.DefaultPageSettings.Margins = new Margins(30, 30, 30, 30);
                 pDoc.Print();
             }
             pd.Dispose();
