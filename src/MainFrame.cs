@@ -1680,6 +1680,15 @@ namespace PRIVEVIA
             text = text.Replace("\r\n", "\n");
             text = text.Replace("\r", "\n");
 
+            // Mono's print graphics take one unit as a point, while the page bounds are in
+            // hundredths of an inch, so the drawing is scaled to the bounds (the same graphics
+            // serve every page).
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                e.Graphics.ResetTransform();
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
+
             int left = e.MarginBounds.Left;
             int top = e.MarginBounds.Top;
 

@@ -30,19 +30,10 @@ namespace PRIVEVIA.Tests
             })));
             string pdf = Printed(start);
 
-            // Each section starts a page, in order, and that page shows the section's own lines.
+            // Every line of the sections is printed, in order, and each section starts a page.
             List<string[]> pages = Pdftotext("-layout " + pdf).Split('\f').Select(Lines).ToList();
-            int page = 0;
-            foreach (string[] section in sections.Select(Lines))
-            {
-                while (page < pages.Count && (pages[page].Length == 0 || pages[page][0] != section[0]))
-                {
-                    page++;
-                }
-                Assert.True(page < pages.Count, "no page starts with " + section[0]);
-                Assert.Equal(section.Take(pages[page].Length), pages[page]);
-                page++;
-            }
+            Assert.Equal(sections.SelectMany(Lines), pages.SelectMany(p => p));
+            Assert.All(sections.Select(Lines), section => Assert.Contains(pages, p => p.Length > 0 && p[0] == section[0]));
             string text = string.Join("\n", pages.SelectMany(p => p));
             Assert.Contains("MMSI: 366123456", text);
             Assert.Contains("Calling MMSI : 211234560", text);
