@@ -97,7 +97,7 @@ namespace PRIVEVIA.Tests
             Assert.Equal(YCEUtility.RGChannelStart, Get(DataManager.DataManagerID.CHG1PresetCH2));
             Assert.Equal("7", Printed("Preset 1"));
             Assert.Equal("R", Printed("Preset 2"));
-            Assert.Equal("Memory Scan", Printed("SCAN Type"));
+            Assert.Equal("Priority Scan", Printed("SCAN Type"));
             frame.Dispose();
         }
 
