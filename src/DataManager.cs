@@ -331,7 +331,7 @@ namespace PRIVEVIA
                     {
                         int memoryPosition = getRXDistressLogDataMemoryPosition(i);
 
-                        for (int j2 = 0; j2 < 32; j2++)
+                        for (int j2 = 0; j2 < RXDISTRESSLOGDATA_SIZE; j2++)
                         {
                             _BinaryData[memoryPosition + j2] = 0xFF;
                         }

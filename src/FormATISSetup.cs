@@ -73,6 +73,13 @@ namespace PRIVEVIA
         /// </summary>
         public override void Refresh()
         {
+            // Mono calls Refresh when a modal dialog disables the main window; reloading then would
+            // drop the code typed for Save ATIS Code before registerATISCode reads it.
+            if (!this.Enabled)
+            {
+                return;
+            }
+
             // Assigning SelectedValue below raises SelectedIndexChanged. The flag stops those
             // handlers from writing the values just read back into DataManager.
             _Initializing = true;

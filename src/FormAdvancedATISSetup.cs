@@ -24,6 +24,7 @@ namespace PRIVEVIA
 		private ComboBox comboBoxAdvancedSetupATISSetupGroup2;
 		private ComboBox comboBoxAdvancedSetupATISSetupGroup1;
 		private string beforeATISCode = string.Empty;
+		private int beforeATISCodeUnregistrationCount;
 
 		/// <summary>
 		/// Set while controls are filled from code, so change handlers don't write those values
@@ -261,6 +262,7 @@ namespace PRIVEVIA
 
 			int atisCodeRegistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
 			int atisCodeUnregistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
+			this.beforeATISCodeUnregistrationCount = atisCodeUnregistrationCount;
 			// Same condition as the clear button in Refresh. The count is written back even when
 			// it doesn't change.
 			if (atisCodeRegistrationCount > atisCodeUnregistrationCount && atisCodeUnregistrationCount < YCEUtility.MaxATISCodeUnregistrationCount)
@@ -285,8 +287,8 @@ namespace PRIVEVIA
 		}
 
 		/// <summary>
-		/// On failure, restores the saved code and undoes the count increase, never going below
-		/// zero. Either way it drops the saved code and refreshes.
+		/// On failure, restores the saved code and the unregistration count read from the radio.
+		/// Either way it drops the saved code and refreshes.
 		/// </summary>
 		private void afterWrite(Boolean result, String message)
 		{
@@ -296,12 +298,7 @@ namespace PRIVEVIA
 
 				dataManager.SetData(DataManager.DataManagerID.ATISCode, this.beforeATISCode);
 
-				int atisCodeUnregistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
-				if (atisCodeUnregistrationCount > 0)
-				{
-					atisCodeUnregistrationCount--;
-				}
-				dataManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, atisCodeUnregistrationCount);
+				dataManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, this.beforeATISCodeUnregistrationCount);
 			}
 			this.beforeATISCode = string.Empty;
 			this.Refresh();

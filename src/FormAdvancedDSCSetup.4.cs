@@ -932,6 +932,7 @@ namespace PRIVEVIA
             // Both counts are read as int, so both DataManager entries must hold boxed ints, or
             // the casts throw.
             int unregistRoopCount = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIUnregistrationCount);
+            beforeMMSIUnregistrationCount = unregistRoopCount;
             // The unregistration count rises only while it is below the registration count and
             // below YCEUtility.MaxMMSIUnregistrationCount, so it never passes either bound. With
             // registration 2 and unregistration 1 it becomes 2. With registration 2 and
@@ -973,7 +974,7 @@ namespace PRIVEVIA
         /// <summary>書き込み終了</summary>
         private void afterWrite(bool result, string message)
         {
-            // Only a failed write restores the saved MMSI and lowers the count. On success, the
+            // Only a failed write restores the saved MMSI and the count. On success, the
             // cleared MMSI and raised count stay in the data.
             if (!result)
             {
@@ -984,17 +985,9 @@ namespace PRIVEVIA
                 dataManager.SetData(DataManager.DataManagerID.UserMMSI, beforeMMSI);
 
                 // MMSI抹消回数を変更
-                int unregistRoopCount = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIUnregistrationCount);
-                // The failed clear's count step is undone here, but it never drops below zero. The
-                // decrement runs whenever result is false, whether or not afterRead actually
-                // raised the count.
-                if (unregistRoopCount > 0)
-                {
-                    // 抹消回数--
-                    unregistRoopCount--;
-                }
-                // The count is written back unconditionally, including when it was already zero.
-                dataManager.SetData(DataManager.DataManagerID.UserMMSIUnregistrationCount, unregistRoopCount);
+                // The count read from the radio comes back, so a step afterRead did not take is
+                // not undone.
+                dataManager.SetData(DataManager.DataManagerID.UserMMSIUnregistrationCount, beforeMMSIUnregistrationCount);
             }
 
             // beforeMMSI is cleared after either outcome. It holds a meaningful value only between

@@ -183,6 +183,8 @@ namespace PRIVEVIA
         /// null check before it is first assigned.
         /// </summary>
         private string beforeMMSI = string.Empty;
+        /// <summary>The unregistration count as read from the radio, for a failed MMSI clear.</summary>
+        private int beforeMMSIUnregistrationCount;
 
         /// <summary>
         /// Builds the window and fills each drop-down list from its enum in YCEUtility. Each call

@@ -106,6 +106,11 @@ namespace PRIVEVIA
 		/// </summary>
 		public override void Refresh()
 		{
+			// Mono calls Refresh when a modal dialog disables the main window; reloading then would
+			// drop the MMSI typed for Save MMSI before registerMMSI reads it.
+			if (!this.Enabled)
+				return;
+
 			// Initializing݁Atrue.
 			_Initializing = true;
 

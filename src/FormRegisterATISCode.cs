@@ -85,8 +85,8 @@ namespace PRIVEVIA
         /// <param name="e">イベント引数</param>
         private void buttonRegisterATISCodeNo_Click(object sender, EventArgs e)
         {
-            Dispose();
             Close();
+            Dispose();
         }
 
         /// <summary>
@@ -98,8 +98,8 @@ namespace PRIVEVIA
         {
             // Ok appears only after a result or refusal message, and it closes the dialog the same
             // way No does.
-            Dispose();
             Close();
+            Dispose();
         }
 
         /// <summary>

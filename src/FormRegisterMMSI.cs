@@ -48,14 +48,14 @@ namespace PRIVEVIA
 
         private void buttonRegisterMMSINo_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         private void buttonRegisterMMSIOk_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
+            this.Dispose();
         }
 
         private void afterCommunication()
