@@ -30,15 +30,9 @@ namespace PRIVEVIA.Tests
             Assert.Equal("ON", Printed("SCAN"));
             Assert.Equal("ON", Printed(string.Format(YCEResources.LabelCHGroup1, "AB")));
 
-            // Serial number and production date show once the data came from the radio.
+            // Serial number and production date show only once the data came from the radio
+            // (TransferTests reads them).
             Assert.Equal(string.Empty, Ui.Field<TextBox>(page, "textBoxAdvancedSetupSerialNumber").Text);
-            // (Read from Radio is issue 8's; the data is set here as a full read leaves it.)
-            Data().SetData(DataManager.DataManagerID.SerialNumber, "12345678");
-            Data().SetData(DataManager.DataManagerID.ProductionDate, "20240131");
-            Data().ReadRadio = true;
-            page = Show(frame, YCEResources.Menu04);
-            Assert.Equal("12345678", Ui.Field<TextBox>(page, "textBoxAdvancedSetupSerialNumber").Text);
-            Assert.Equal("2024/01/31", Ui.Field<TextBox>(page, "textBoxAdvancedSetupProductionDate").Text);
 
             // A group that is no longer usable is no longer the UIC channel group.
             Data().SetData(DataManager.DataManagerID.UICChannelGroup, 3);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -53,6 +54,10 @@ namespace PRIVEVIA.Tests
                 ComboBox contrast = Ui.Field<ComboBox>(page, "comboBoxConfigurationContrast");
                 Assert.Equal("3", contrast.Text);
                 Assert.Equal("HIGH", Ui.Field<ComboBox>(page, "comboBoxConfigurationKeyBeep").Text);
+                Form advanced = Page(frame, "Advanced Setup");
+                Assert.Equal("12345678", Ui.Field<TextBox>(advanced, "textBoxAdvancedSetupSerialNumber").Text);
+                Assert.Equal("2024/01/31", Ui.Field<TextBox>(advanced, "textBoxAdvancedSetupProductionDate").Text);
+                page = Page(frame, "Configuration");
 
                 contrast.SelectedValue = 0;
                 shown = Transfer(() => Ui.Click(frame, "toolStripMenuItemProgramToRadio"),
@@ -109,11 +114,13 @@ namespace PRIVEVIA.Tests
         }
 
         /// <summary>
-        /// The default image as a radio holds it, with contrast 3 and key beep high.
+        /// The default image as a radio holds it, with its serial number and production date,
+        /// contrast 3 and key beep high.
         /// </summary>
         private static byte[] RadioImage()
         {
             byte[] image = File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(typeof(MainFrame).Assembly.Location), "IniFiles", "USA_0001.dat"));
+            Encoding.ASCII.GetBytes("1234567820240131").CopyTo(image, 272);
             image[49] = 2;
             image[50] = 2;
             return image;
