@@ -21,6 +21,41 @@ namespace PRIVEVIA
             base.OnEnabledChanged(e);
             EnabledChanging = false;
         }
+
+        /// <summary>
+        /// Mono never raises DataGridView.CurrentCellDirtyStateChanged, so a page's handler that
+        /// commits a check box or combo box cell at once never runs there, and the choice is
+        /// committed only when the cell is left. On Mono this commits the grid's check box clicks
+        /// and combo box choices as they are made; on Windows the page's own handler does.
+        /// </summary>
+        protected void CommitCellChangesAtOnce(DataGridView grid)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return;
+            }
+            grid.CellContentClick += (sender, e) =>
+            {
+                if (grid[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell)
+                {
+                    grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                }
+            };
+            grid.EditingControlShowing += (sender, e) =>
+            {
+                ComboBox comboBox = e.Control as ComboBox;
+                if (comboBox != null)
+                {
+                    comboBox.SelectionChangeCommitted -= this.comboBox_SelectionChangeCommitted;
+                    comboBox.SelectionChangeCommitted += this.comboBox_SelectionChangeCommitted;
+                }
+            };
+        }
+
+        private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ((IDataGridViewEditingControl)sender).EditingControlDataGridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
     }
 
     #endregion FormPageBase

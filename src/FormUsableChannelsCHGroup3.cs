@@ -52,6 +52,7 @@ namespace PRIVEVIA
             this._Initializing = true;
 
             this.InitializeComponent();
+            this.CommitCellChangesAtOnce(this.dataGridViewUsableChannelsCHGroup3);
 
             this._PoDictionary = new Dictionary<int, string>();
             // Power entries with an empty name are left out, so those values never appear as a
@@ -63,11 +64,9 @@ namespace PRIVEVIA
                     this._PoDictionary.Add(item.Key, item.Value);
                 }
             }
-            // The PO combo shows the power name but stores the integer key, which is why the cell
-            // value is cast straight to int when it changes.
-            this.columnUsableChannelsCHGroup3PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup3PO.ValueMember = "Key";
-            this.columnUsableChannelsCHGroup3PO.DataSource = new System.Windows.Forms.BindingSource(this._PoDictionary, null);
+            // PO choices are the power names as strings (Mono's combo cells do not map a ValueMember);
+            // the chosen name is turned back into its key through the dictionary when it is saved.
+            this.columnUsableChannelsCHGroup3PO.Items.AddRange(this._PoDictionary.Values.ToArray());
 
             // P-UP choices are the enum names as strings; the chosen name is turned back into the
             // enum with Enum.Parse when it is saved.
@@ -169,7 +168,7 @@ namespace PRIVEVIA
                         // value leaves the cell empty.
                         if (this._PoDictionary.ContainsKey(item.TXPO))
                         {
-                            dgr.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = item.TXPO;
+                            dgr.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = this._PoDictionary[item.TXPO];
                         }
                         // ---, ■---の時はP-UP項目選択不可
                         if (item.TXPO == YCEUtility.TXPO_OFF_VALUE || item.TXPO == YCEUtility.TXPO_HI_VALUE)
@@ -290,7 +289,7 @@ namespace PRIVEVIA
 
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup3PO.Index)
             {
-                var po = (int)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                var po = this._PoDictionary.First(p => p.Value == (string)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Key;
                 var chIndex = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);
                 var chData = dm.GetChannelData(this._Group, chIndex, true);
                 chData.TXPO = Convert.ToByte(po);

@@ -25,6 +25,7 @@ namespace PRIVEVIA
         {
             _Initializing = true;
             InitializeComponent();
+            CommitCellChangesAtOnce(dataGridViewUsableChannelsWX);
             _Initializing = false;
         }
 

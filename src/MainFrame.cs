@@ -861,6 +861,13 @@ namespace PRIVEVIA
         /// </summary>
         internal void TreeDisplayChanged()
         {
+            // Windows ignores the selection changes that clearing nodes makes, while Mono selects
+            // the next node and so shows its page. The selection handlers are left out while the
+            // nodes are rebuilt, and the node of the page shown is selected again when it is back.
+            TreeNode selectedNode = this.treeViewStart.SelectedNode;
+            this.treeViewStart.BeforeSelect -= this.treeViewStart_BeforeSelect;
+            this.treeViewStart.AfterSelect -= this.treeViewStart_AfterSelect;
+
             DataManager manager = YCEUtility.GetDataManager();
 
             // ツリー表示更新
@@ -1020,6 +1027,13 @@ namespace PRIVEVIA
 
                 findNode(YCEResources.Menu05).Text = YCEResources.Menu05_Text;
             }
+
+            if (selectedNode != null && selectedNode.TreeView != null)
+            {
+                this.treeViewStart.SelectedNode = selectedNode;
+            }
+            this.treeViewStart.BeforeSelect += this.treeViewStart_BeforeSelect;
+            this.treeViewStart.AfterSelect += this.treeViewStart_AfterSelect;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -287,6 +288,32 @@ namespace PRIVEVIA.Tests
         }
 
         [Fact]
+        public void UsableChannelsPowerChosenInTheGridIsStoredAtOnceAndSetsPUP()
+        {
+            MainFrame frame = Ui.Start();
+            DataGridView grid = Grid(Show(frame, YCEResources.Menu04_03_01));
+            // Mono makes the window's BindingContext on its first use and then rebinds the grid,
+            // which moves the current cell; on screen the first paint has made it.
+            Assert.NotNull(grid.BindingContext);
+            Func<string, DataGridViewCell> cell = name => grid.Rows[2].Cells[grid.Columns[name].Index];
+            Assert.Equal("■---", cell("columnUsableChannelsCHGroup3PO").FormattedValue);
+
+            Choose(grid, cell("columnUsableChannelsCHGroup3PO"), "■-");
+            Assert.Equal(YCEUtility.TXPO_LOW_VALUE, Data().GetChannelData(1, 2).TXPO);
+            Assert.Equal("■-", cell("columnUsableChannelsCHGroup3PO").FormattedValue);
+            Choose(grid, cell("columnUsableChannelsCHGroup3PUP"), "ON");
+            Assert.Equal((int)YCEUtility.PUP.ON, Data().GetChannelData(1, 2).PUP);
+
+            // HI turns P-UP OFF and read-only; leaving the cell afterwards is safe.
+            Choose(grid, cell("columnUsableChannelsCHGroup3PO"), "■---");
+            Assert.Equal(YCEUtility.TXPO_HI_VALUE, Data().GetChannelData(1, 2).TXPO);
+            Assert.Equal((int)YCEUtility.PUP.OFF, Data().GetChannelData(1, 2).PUP);
+            Assert.True(cell("columnUsableChannelsCHGroup3PUP").ReadOnly);
+            grid.CurrentCell = grid.Rows[5].Cells[1];
+            frame.Dispose();
+        }
+
+        [Fact]
         public void UsableRGAndWXChannelsSurviveSaveAndOpenAndTheWXNodeFollows()
         {
             MainFrame frame = Ui.Start();
@@ -297,18 +324,22 @@ namespace PRIVEVIA.Tests
             Assert.Contains(new KeyValuePair<int, string>(YCEUtility.RGChannelStart, "R"),
                 Ui.Field<ComboBox>(Show(frame, YCEResources.Menu01_04), "comboBoxChannelsSetupCHGroup2Preset1").Items.Cast<KeyValuePair<int, string>>());
 
-            // No weather channel left: no WX node and no weather alert; one back: both back.
+            // Each click on a check box is stored at once and the page stays selected. No weather
+            // channel left: no WX node and no weather alert; one back: both back.
             Form wx = Show(frame, YCEResources.Menu04_03_05);
             DataGridView grid = Grid(wx);
             int enable = Ui.Field<DataGridViewColumn>(wx, "columnUsableChannelsWXEnable").Index;
-            foreach (DataGridViewRow row in grid.Rows)
+            for (int i = 0; i < grid.Rows.Count; i++)
             {
-                row.Cells[enable].Value = false;
+                Click(grid, grid.Rows[i].Cells[enable]);
+                Assert.Equal(0, Data().GetWeatherChannelData(i).Enable);
+                Assert.Same(wx, Ui.Field<Form>(frame, "_DispForm"));
+                Assert.Same(Node(frame, YCEResources.Menu04_03_05), Tree(frame).SelectedNode);
             }
             Assert.Null(Node(frame, YCEResources.Menu01_04_04));
             Assert.False(Ui.Field<ComboBox>(Show(frame, YCEResources.Menu01_04), "comboBoxChannelsSetupWeatherAlert").Enabled);
             grid = Grid(Show(frame, YCEResources.Menu04_03_05));
-            grid.Rows[2].Cells[enable].Value = true;
+            Click(grid, grid.Rows[2].Cells[enable]);
             Assert.NotNull(Node(frame, YCEResources.Menu01_04_04));
 
             string print = Printout();
@@ -428,6 +459,24 @@ namespace PRIVEVIA.Tests
         private static void Press(Form page, string name)
         {
             Controls(page).OfType<Button>().Single(b => b.Name == name).PerformClick();
+        }
+
+        /// <summary>Clicks a check box cell of a grid, as the mouse does.</summary>
+        private static void Click(DataGridView grid, DataGridViewCell cell)
+        {
+            grid.CurrentCell = cell;
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex) });
+        }
+
+        /// <summary>Opens a combo box cell of a grid and chooses an item in its list, as the mouse does.</summary>
+        private static void Choose(DataGridView grid, DataGridViewCell cell, string item)
+        {
+            grid.CurrentCell = cell;
+            grid.BeginEdit(false);
+            ComboBox comboBox = (ComboBox)grid.EditingControl;
+            comboBox.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(comboBox, new object[] { EventArgs.Empty });
         }
 
         private static DataGridView Grid(Form page)
