@@ -96,6 +96,32 @@ namespace PRIVEVIA.Tests
         }
 
         [Fact]
+        public void NewAndOpenWorkFromEveryTabOfChannelsSetupWithAComboBoxInUse()
+        {
+            MainFrame frame = Ui.Start();
+            string[] combos = { "comboBoxChannelsSetupWeatherAlert", "comboBoxChannelsSetupCHGroup1PriorityCH", "comboBoxChannelsSetupCHGroup2Preset1", "comboBoxChannelsSetupCHGroup3SubCH" };
+            for (int tab = 0; tab < combos.Length; tab++)
+            {
+                Form page = Show(frame, YCEResources.Menu01_04);
+                Ui.Field<TabControl>(page, "tabControlChannelsSetup").SelectedIndex = tab;
+                ComboBox combo = Ui.Field<ComboBox>(page, combos[tab]);
+                // As a click on the box does: it holds the focus when the job starts.
+                page.ActiveControl = combo;
+                combo.SelectedIndex = 1;
+                if (tab % 2 == 0)
+                {
+                    Assert.Empty(Ui.Run(() => Ui.Click(frame, "toolStripMenuItemNew")));
+                }
+                else
+                {
+                    SaveAndOpen(frame);
+                }
+                Assert.Equal(tab % 2 == 1, Ui.Field<ComboBox>(Show(frame, YCEResources.Menu01_04), combos[tab]).SelectedIndex == 1);
+            }
+            frame.Dispose();
+        }
+
+        [Fact]
         public void ChannelGroupPagesWriteTheirScanMemTicksBack()
         {
             MainFrame frame = Ui.Start();
