@@ -27,6 +27,10 @@ namespace PRIVEVIA
             InitializeComponent();
             dataGridViewDSCLogDataRXDistressLogs.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             dataGridViewDSCLogDataRXDistressLogs.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            // Mono applies AutoSizeRowsMode only when it is set, not to rows added later, and paints a
+            // text 4 px inside its cell, dropping a line that does not fit whole: rows start two lines
+            // high (Windows sizes each row to its cells).
+            dataGridViewDSCLogDataRXDistressLogs.RowTemplate.Height = 2 * Font.Height + 4;
             _Initializing = false;
         }
 

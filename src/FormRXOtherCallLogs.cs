@@ -27,6 +27,10 @@ namespace PRIVEVIA
             // Wrapping plus all-cells row sizing lets multi-line cell texts show at full height.
             dataGridViewDSCLogDataRXOtherCallLogs.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True ;
             dataGridViewDSCLogDataRXOtherCallLogs.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            // Mono applies AutoSizeRowsMode only when it is set, not to rows added later, and paints a
+            // text 4 px inside its cell, dropping a line that does not fit whole: rows start two lines
+            // high (Windows sizes each row to its cells).
+            dataGridViewDSCLogDataRXOtherCallLogs.RowTemplate.Height = 2 * Font.Height + 4;
             _Initializing = false;
         }
         #endregion

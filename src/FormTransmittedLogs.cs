@@ -19,6 +19,10 @@ namespace PRIVEVIA
             InitializeComponent();
             dataGridViewDSCLogDataTransmittedLogs.RowTemplate.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             dataGridViewDSCLogDataTransmittedLogs.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            // Mono applies AutoSizeRowsMode only when it is set, not to rows added later, and paints a
+            // text 4 px inside its cell, dropping a line that does not fit whole: rows start two lines
+            // high (Windows sizes each row to its cells).
+            dataGridViewDSCLogDataTransmittedLogs.RowTemplate.Height = 2 * Font.Height + 4;
             _Initializing = false;
         }
         #endregion

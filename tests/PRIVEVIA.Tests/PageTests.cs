@@ -98,6 +98,33 @@ namespace PRIVEVIA.Tests
             frame.Dispose();
         }
 
+        /// <summary>
+        /// The log pages' rows are high enough for every line of their cells (date and time,
+        /// latitude and longitude): Mono paints a cell's text 4 px inside the cell and leaves out
+        /// a line that does not fit whole.
+        /// </summary>
+        [Fact]
+        public void LogPagesShowEveryLineOfTheirCells()
+        {
+            MainFrame frame = Ui.Start();
+            DataManager dm = YCEUtility.GetDataManager();
+            DateTime date = new DateTime(2024, 1, 10), time = new DateTime(1, 1, 1, 12, 30, 0);
+            dm.SetData(ID.TransmittedLogs, new List<TransmittedLogData> { new TransmittedLogData { Index = 0, Format = 112, TXDate = date, TXTime = time, PositionLat = "+3530", PositionLon = "+13945" } });
+            dm.SetData(ID.RXDistressLogs, new List<RXDistressLogData> { new RXDistressLogData { Index = 0, Format = 112, RXDate = date, RXTime = time, PositionLat = "+3530", PositionLon = "+13945" } });
+            dm.SetData(ID.RXOtherCallLogs, new List<RXOtherCallLogData> { new RXOtherCallLogData { Index = 0, Format = 112, RXDate = date, RXTime = time, PositionLat = "+3530", PositionLon = "+13945" } });
+            TreeView tree = Ui.Field<TreeView>(frame, "treeViewStart");
+            foreach (string node in new[] { YCEResources.Menu02_01, YCEResources.Menu02_02, YCEResources.Menu02_03 })
+            {
+                Select(tree, node);
+                DataGridViewRow row = Page(frame).Controls.OfType<DataGridView>().Single().Rows[0];
+                foreach (DataGridViewCell cell in row.Cells)
+                {
+                    Assert.True(row.Height - 4 >= cell.PreferredSize.Height, node + ": " + cell.Value);
+                }
+            }
+            frame.Dispose();
+        }
+
         [Fact]
         public void InputBoxesTakeOnlyTheCharactersTheirDataHolds()
         {
