@@ -374,10 +374,13 @@ namespace PRIVEVIA {
 
             // Pages are removed and added again on each call, so the visible set always matches
             // the Usable flags. General is always first, and group pages follow in number order
-            // because they are added in that order below. The focus is first put on the tab control
-            // itself: under Mono, a removed page that holds the focus makes the tab control take
-            // it while its selected index still names a page already gone, which throws.
-            this.ActiveControl = this.tabControlChannelsSetup;
+            // because they are added in that order below. An active control on a page is first
+            // moved to the tab control itself: under Mono, a removed page that holds it makes the
+            // tab control take it while its selected index still names a page already gone, which throws.
+            if (this.tabControlChannelsSetup.Contains(this.ActiveControl))
+            {
+                this.ActiveControl = this.tabControlChannelsSetup;
+            }
             this.tabControlChannelsSetup.TabPages.Clear();
             this.tabControlChannelsSetup.TabPages.Add(this._TabControls[0]);
 
