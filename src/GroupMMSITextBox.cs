@@ -27,6 +27,12 @@ namespace PRIVEVIA
             base.OnKeyPress(e);
         }
 
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            InputTextBox.CheckCaret(this);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             if (_SettingText || !InputTextBox.FilterText(this, true))

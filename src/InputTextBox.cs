@@ -39,6 +39,12 @@ namespace PRIVEVIA
             base.OnKeyPress(e);
         }
 
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            CheckCaret(this);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             // Pasted text does not pass KeyPress; filtering it first keeps TextChanged handlers
@@ -66,6 +72,20 @@ namespace PRIVEVIA
             if (!char.IsControl(e.KeyChar) && !CheckChar(e.KeyChar, digitsOnly))
             {
                 e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Under Mono a click exactly on the right edge of a single character puts the caret one
+        /// past the text (LineTag.GetCharIndex), where Backspace and typing throw. Brings the caret
+        /// and selection back within the text.
+        /// </summary>
+        internal static void CheckCaret(TextBoxBase textBox)
+        {
+            if (textBox.SelectionStart + textBox.SelectionLength > textBox.TextLength)
+            {
+                int start = Math.Min(textBox.SelectionStart, textBox.TextLength);
+                textBox.Select(start, textBox.TextLength - start);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -230,6 +231,30 @@ namespace PRIVEVIA.Tests
         }
 
         [Fact]
+        public void EXPChannelEditTakesBackspaceAndTypingWhereverTheCHDisplayBoxIsClicked()
+        {
+            // Issue 15: a click on the right edge of the box's one character left Mono's caret past
+            // it, and Backspace there threw.
+            MainFrame frame = Ui.Start();
+            Assert.Empty(AddEXPChannel(frame, "7", "157000", true));
+            Assert.Empty(AddEXPChannel(frame, "8", "157025", true));
+            TextBox box = Ui.Field<TextBox>(Show(frame, Node(frame, YCEResources.Menu05).Nodes[1]), "chDispTextBoxEXPChannelsCHDisp2");
+            string shown = string.Empty;
+            for (int x = 0; x < box.ClientSize.Width; x++)
+            {
+                box.Text = "A";
+                // Every other click at another height, so that none makes a double click.
+                Send(box, 0x201, 1, (x % 2 * 10 << 16) | x);
+                Send(box, 0x202, 0, (x % 2 * 10 << 16) | x);
+                Send(box, 0x102, '\b', 0);
+                Send(box, 0x102, 'B', 0);
+                shown += box.Text;
+            }
+            Assert.Matches("A+B+$", shown);
+            frame.Dispose();
+        }
+
+        [Fact]
         public void UsableChannelsNewEditDeleteKeepPresetsAndPriorityOnTheirChannels()
         {
             MainFrame frame = Ui.Start();
@@ -446,6 +471,13 @@ namespace PRIVEVIA.Tests
             Ui.Field<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp1").Text = ch;
             Ui.Field<MaskedTextBox>(edit, "frequencyTextBoxEXPChannelsEditRXFrequency").Text = rx;
             return Ui.Run(() => Ui.Click(edit, "buttonEXPChannelsEditSave"), DialogResult.OK);
+        }
+
+        /// <summary>Sends a window message (a mouse button or a typed character) to a control.</summary>
+        private static void Send(Control control, int msg, int wParam, int lParam)
+        {
+            object[] args = { Message.Create(control.Handle, msg, (IntPtr)wParam, (IntPtr)lParam) };
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, args);
         }
 
         private static DataManager Data()
