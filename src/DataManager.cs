@@ -927,7 +927,7 @@ namespace PRIVEVIA
             {
                 int value = (int)data;
 
-                if (YCEUtility.WeatherAlert.ContainsKey(value))
+                if (YCEUtility.MultiWatch.ContainsKey(value))
                 {
                     return true;
                 }

@@ -708,7 +708,6 @@ namespace PRIVEVIA
             { 2, "5 sec" },
         };
 
-        /// <summary>Also the check table of MultiWatch, so both have the same keys.</summary>
         internal static readonly Dictionary<int, string> WeatherAlert = new Dictionary<int, string>()
         {
             { 0, "OFF" },
