@@ -239,6 +239,7 @@ namespace PRIVEVIA
                                 {
                                     MessageBox.Show(YCEResources.Dialog00_31, YCEResources.CaptionReadFromRadio, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                     frm.Dispose();
+                                    return;
                                 }
                             }
                         }
