@@ -40,20 +40,22 @@ namespace PRIVEVIA
 
             // When the selected sub-ID equals the index set aside for a new channel, the form
             // edits the pending new record instead of a stored one.
+            EXPChannelData channelData;
             if (dataManager.GetNewEXPChannelDataIndex() == mainFrame.SelectedSubID)
             {
-                _EXPChannelData = dataManager.GetNewEXPChannelData();
+                channelData = dataManager.GetNewEXPChannelData();
             }
             else
             {
-                _EXPChannelData = dataManager.GetEXPChannelData(mainFrame.SelectedSubID);
+                channelData = dataManager.GetEXPChannelData(mainFrame.SelectedSubID);
             }
 
-            // If no record exists for this ID, the controls keep what they showed before.
-            if(_EXPChannelData == null)
+            // If no record exists for this ID, the controls and the record keep what they held before.
+            if(channelData == null)
             {
                 return;
             }
+            _EXPChannelData = channelData;
 
             string chg1 = (string)dataManager.GetData(DataManager.DataManagerID.CHG1GroupName);
             string chg2 = (string)dataManager.GetData(DataManager.DataManagerID.CHG2GroupName);
@@ -153,7 +155,7 @@ namespace PRIVEVIA
         private void buttonEXPChannelsEditSave_Click(object sender, EventArgs e)
         {
             EXPChannelData outputData;
-            // createData returns false only for invalid input: no display character, a blank or
+            // createData returns false when no record is loaded or for invalid input: no display character, a blank or
             // out-of-band RX, or an out-of-band TX. A true result with null output means the form
             // matches the stored data.
             if(!this.createData(out outputData))
@@ -242,6 +244,10 @@ namespace PRIVEVIA
             // back inputData instead of null.
             bool isDataChanged = false;
             outputData = null;
+            if (_EXPChannelData == null)
+            {
+                return false;
+            }
 
             // Index is copied so the new record stands for the same channel when it is saved.
             EXPChannelData inputData = new EXPChannelData();
@@ -405,7 +411,7 @@ namespace PRIVEVIA
             if (!this.createData(out inputData) || inputData != null)
             { 
                 //　有効か無効かでメッセージを変更する
-                if (_EXPChannelData.Enable)
+                if (_EXPChannelData != null && _EXPChannelData.Enable)
                 {
                     // The message depends on whether the stored channel is enabled.
                     errMessage = YCEResources.Message00_16;
