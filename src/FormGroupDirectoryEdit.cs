@@ -101,8 +101,8 @@ namespace PRIVEVIA
             }
             else
             {
-                // This path means the input is invalid: the name is empty or only spaces, or the
-                // MMSI has the wrong length.
+                // This path means no entry is loaded or the input is invalid: the name is empty or
+                // only spaces, or the MMSI has the wrong length.
                 MessageBox.Show(YCEResources.Dialog00_03, YCEResources.Menu01_01_02, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
@@ -134,6 +134,10 @@ namespace PRIVEVIA
             // _GroupData must already be set by Refresh. Its Index is carried over so that the
             // duplicate check and the save refer to the same entry.
             outputData = null;
+            if (this._GroupData == null)
+            {
+                return false;
+            }
             bool isDataChanged = false;
             GroupData work = new GroupData();
             work.Index = this._GroupData.Index;
@@ -191,7 +195,7 @@ namespace PRIVEVIA
             if (!this.createData(out newData) || newData != null)
             {
                 // The message chosen depends on whether the stored entry is enabled.
-                if (this._GroupData.Enable)
+                if (this._GroupData != null && this._GroupData.Enable)
                 {
                     errMessage = YCEResources.Message00_08;
                 }
