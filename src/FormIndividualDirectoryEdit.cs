@@ -53,7 +53,13 @@ namespace PRIVEVIA
             }
             else
             {
-                _IndividualData = manager.GetIndividualData(_FormIndividualDirectory.SelectedDataIndex);
+                var storedData = manager.GetIndividualData(_FormIndividualDirectory.SelectedDataIndex);
+                if (storedData == null)
+                {
+                    return;
+                }
+
+                _IndividualData = storedData;
             }
 
             if (_IndividualData == null)
@@ -74,7 +80,7 @@ namespace PRIVEVIA
         {
             if (!createData(out var data))
             {
-                // Only an invalid name or MMSI lands here.
+                // Only a missing entry or an invalid name or MMSI lands here.
                 MessageBox.Show(GALVORIOResources.Dialog00_03, GALVORIOResources.Menu01_01_01, MessageBoxButtons.OK, // UPDATE_V2.10.0.0
                     MessageBoxIcon.Exclamation);
                 return;
@@ -149,6 +155,10 @@ namespace PRIVEVIA
         private bool createData(out IndividualData outputData)
         {
             outputData = null;
+            if (_IndividualData == null)
+            {
+                return false;
+            }
             var isUpdate = false;
             var data = new IndividualData();
             // Keeping the loaded Index lets the duplicate check tell this entry apart from others
@@ -214,7 +224,7 @@ namespace PRIVEVIA
             if (!createData(out var inputData) || inputData != null)
             {
                 // error
-                if (_IndividualData.Enable)
+                if (_IndividualData != null && _IndividualData.Enable)
                 {
                     // The message depends on whether the loaded entry is enabled.
                     errMessage = GALVORIOResources.Message00_06; // UPDATE_V2.10.0.0
