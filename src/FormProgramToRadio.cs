@@ -817,7 +817,7 @@ namespace PRIVEVIA
                 String strMessage = YCEResources.Dialog01_22;
                 // On success the message is still Dialog01_22. Callers should rely on the Boolean
                 // result.
-                if (e.Result != null)
+                if (!e.Cancelled && e.Error == null && e.Result != null)
                 {
                     strMessage = (String)e.Result;
                 }

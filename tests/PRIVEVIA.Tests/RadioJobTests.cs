@@ -303,6 +303,18 @@ namespace PRIVEVIA.Tests
                 }
                 Assert.Equal(before, radio.Image);
             }
+            // Nor when the region question is answered No.
+            before[159] = (byte)YCEUtility.RadioRegion.EU;
+            using (Radio radio = new Radio(before))
+            {
+                Form page = Page(frame, LogPages[0][0]);
+                Select(Ui.Field<DataGridView>(page, LogPages[0][1]), 1);
+                Assert.Equal(new[] { YCEResources.Dialog04_08, YCEResources.Dialog00_30 },
+                    Ui.Run(() => Ui.Click(page, LogPages[0][2]), Answers(DialogResult.Yes, DialogResult.No)));
+                Assert.Equal(data, YCEUtility.GetDataManager().BinaryData);
+                Assert.False(YCEUtility.GetDataManager().WrittingRadio);
+                Assert.Equal(before, radio.Image);
+            }
             // Without a port nothing is deleted either.
             YCEUtility.SetRegistoryData(YCEUtility.RegistoryDataType.COMPort, string.Empty);
             Form first = Page(frame, LogPages[0][0]);
