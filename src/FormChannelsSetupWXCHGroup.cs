@@ -51,8 +51,8 @@ namespace PRIVEVIA
 				row.Resizable = DataGridViewTriState.False;
 
 				row.Cells[columnChannelsSetupWXCHGroupIndex.Index].Value = wxChannelData.Index.ToString("D2");
-				// Numbered by list position, as the print does.
-				row.Cells[columnChannelsSetupWXCHGroupChNo.Index].Value = (i + 1).ToString("D2");
+				// Numbered by the channel's own number, as the print does.
+				row.Cells[columnChannelsSetupWXCHGroupChNo.Index].Value = (wxChannelData.Index + 1).ToString("D2");
 				row.Cells[columnChannelsSetupWXCHGroupChNo.Index].Style.BackColor = Color.LightGray;
 
 				string chRXFreq;

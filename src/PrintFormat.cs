@@ -1130,9 +1130,9 @@ namespace PRIVEVIA
 
 
                 string frequencyRX = getFrequencyString(wxCHList[i].Frequency);
-                // Rows are numbered by list position starting at 01, not by the channel's stored
-                // address.
-                sb.Append(string.Format("{0,-9}{1,-15}{2,-8}", (i + 1).ToString("D2"), frequencyRX, scanOnOff));
+                // Rows are numbered by the channel's own number (Index 0 is WX01), so skipped
+                // channels keep their own numbers.
+                sb.Append(string.Format("{0,-9}{1,-15}{2,-8}", (wxCHList[i].Index + 1).ToString("D2"), frequencyRX, scanOnOff));
                 sb.Append(Environment.NewLine);
             }
 

@@ -391,6 +391,10 @@ namespace PRIVEVIA.Tests
             grid = Grid(Show(frame, YCEResources.Menu04_03_05));
             Click(grid, grid.Rows[2].Cells[enable]);
             Assert.NotNull(Node(frame, YCEResources.Menu01_04_04));
+            // The one channel left keeps its own number, WX03, on the page and in the print.
+            Form channels = Show(frame, YCEResources.Menu01_04_04);
+            Assert.Equal("03", Grid(channels).Rows[0].Cells[Ui.Field<DataGridViewColumn>(channels, "columnChannelsSetupWXCHGroupChNo").Index].Value);
+            Assert.Contains("03".PadRight(9) + "162.475", Printout());
 
             string print = Printout();
             SaveAndOpen(frame);
