@@ -100,8 +100,8 @@ namespace PRIVEVIA
         }
 
         /// <summary>
-        /// Returns empty when Format or EOS is not in its table. An unknown Telec1 is not checked
-        /// first, so it throws at the Telec1 lookup.
+        /// Returns empty when Format or EOS is not in its table. An unknown Telec1 skips the
+        /// distress reply check.
         /// </summary>
         internal string GetCallString()
         {
@@ -141,7 +141,7 @@ namespace PRIVEVIA
 
             // A distress reply in Telec1 overrides the text above: BQ gives relay acknowledge and
             // EOS gives relay, while other EOS values keep the earlier text.
-            if (YCEUtility.DSCLogDataTelec1[Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSREPLY))
+            if (YCEUtility.DSCLogDataTelec1.ContainsKey(Telec1) && YCEUtility.DSCLogDataTelec1[Telec1].Equals(YCEUtility.DSCLOGDATA_TELEC1_DISTRESSREPLY))
             {
                 if (EOSStr.Equals(YCEUtility.DSCLOGDATA_EOS_BQ))
                 {

@@ -220,6 +220,8 @@ namespace PRIVEVIA.Tests
             Write(image, 4000, Record(120, 0, 0, 121, 122, 2, 1, "20240315", "1234", 16, 366123456, uint.MaxValue, "1230", "3530", "13945"));
             Write(image, 4032, Record(114, 0, 1, 100, 117, 1, 0, "20240316", "0905", 72, 366000001, 36699999, "", "", ""));
             Write(image, 6640, Record(112, 5, 3, 100, 127, 2, 0, "20240317", "2359", 16, 366123456, 211000000, "0815", "4512", "00730"));
+            // The same with a telecommand that no table holds.
+            Write(image, 6640 + DataManager.RXDISTRESSLOGDATA_SIZE, Record(112, 5, 3, 99, 127, 2, 0, "20240317", "2359", 16, 366123456, 211000000, "0815", "4512", "00730"));
             Write(image, 4992, Record(120, 0, 2, 100, 117, 1, 0, "20240318", "0001", 6, 211000000, uint.MaxValue, "", "", ""));
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat");
             File.WriteAllBytes(path, image);
@@ -232,7 +234,7 @@ namespace PRIVEVIA.Tests
                 "01|Mar 15, 2024\n12:34 UTC|Position\nReply|Routine|366123456\n[Tug]|Position|35°30' S\n139°45' E|12:30 UTC|Acknowledged",
                 "02|Mar 16, 2024\n09:05 UTC|Group\n[Fleet]|Safety|366000001|F3E/G3E|CH: 72|--:-- UTC|Received",
             }, Rows(Show(frame, YCEResources.Menu02_01)));
-            Assert.Equal(new[] { "01|Mar 17, 2024\n23:59 UTC|Distress|Sinking|366123456\n[Tug]|45°12' N\n007°30' E|08:15 UTC|211000000|Acknowledged" },
+            Assert.Equal(new[] { "01", "02" }.Select(n => n + "|Mar 17, 2024\n23:59 UTC|Distress|Sinking|366123456\n[Tug]|45°12' N\n007°30' E|08:15 UTC|211000000|Acknowledged"),
                 Rows(Show(frame, YCEResources.Menu02_02)));
             Assert.Equal(new[] { "01|Mar 18, 2024\n00:01 UTC|Individual|Urgency|211000000|F3E/G3E|CH: 06|--:-- UTC|Received" },
                 Rows(Show(frame, YCEResources.Menu02_03)));
