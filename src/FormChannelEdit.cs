@@ -211,7 +211,7 @@ namespace PRIVEVIA
                     // A result of -1 (no free slot reported) is replaced with
                     // MaxMarineChannelCount. This makes the shift below cover every entry after
                     // the selection.
-                    int insertIndex = (int)dataManager.GetNewChannelDataIndex(mainFrm.ChannelEditGroup);
+                    int insertIndex = dataManager.GetNewChannelDataIndex(mainFrm.ChannelEditGroup);
                     if (insertIndex == -1)
                     {
                         insertIndex = YCEUtility.MaxMarineChannelCount;
@@ -326,7 +326,7 @@ namespace PRIVEVIA
                     comboChannelEditTXPowerUp.Enabled = true;
                     comboChannelEditTXPowerUp.Items.AddRange(Enum.GetNames(typeof(YCEUtility.PUP)));
                     // PUP is used as a row index, so it must be below the number of PUP names.
-                    comboChannelEditTXPowerUp.SelectedIndex = (int)(channelData.PUP);
+                    comboChannelEditTXPowerUp.SelectedIndex = channelData.PUP;
                 }
 
                 checkBoxChannelEditDSC.Checked = Convert.ToBoolean(channelData.InterShipCH);

@@ -1203,7 +1203,7 @@ namespace PRIVEVIA
 			{
 				byte[] workdata = new byte[1];
 
-				if (default_data[i] != (int)(0x00))
+				if (default_data[i] != 0x00)
 				{
 					workdata[0] = workTuner[i];
 				}

@@ -217,9 +217,9 @@ namespace PRIVEVIA
                             cn = 0;
                         }
                         string str = "";
-                        // With startup mode 0 the region name comes from the ini file list.
+                        // With the PRIVEVIA startup mode the region name comes from the ini file list.
                         // Otherwise it is the enum name for the code.
-                        if ((int)dataManager.StartupMode == 0)
+                        if (dataManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
                         {
                             // 新規起動の場合は存在するファイルか確認する
                             bool bFlag = true;

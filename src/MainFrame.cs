@@ -894,7 +894,7 @@ namespace PRIVEVIA
                 rgLength = rg.Count;
             }
 
-            if ((int)YCEUtility.GetDataManager().StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+            if (YCEUtility.GetDataManager().StartupMode == YCEUtility.StartupMode.PRIVEVIA)
             {
                 // The Menu04_03, Menu04_03_04 and Menu05 clones are read only in PRIVEVIA mode.
                 TreeNode copyUsableChannelsNodes = _VisibleChangeAbleTreeNode[YCEResources.Menu04_03];
@@ -1008,7 +1008,7 @@ namespace PRIVEVIA
                 findNode(YCEResources.Menu01_04_05).Text = YCEResources.Menu01_04_05_Text;
             }
 
-            if ((int)YCEUtility.GetDataManager().StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+            if (YCEUtility.GetDataManager().StartupMode == YCEUtility.StartupMode.PRIVEVIA)
             {
                 //// Advanced
                 //// Usable Channels
@@ -1413,7 +1413,7 @@ namespace PRIVEVIA
                             // Destinationを参照
 
                             tmpDataManager.CurrentDestination = currentManager.CurrentDestination;
-                            if ((int)currentManager.StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+                            if (currentManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
                             {
                                 #region Region
                                 int currentRegion = (int)currentManager.GetData(DataManager.DataManagerID.RadioRegion);
@@ -1829,7 +1829,7 @@ namespace PRIVEVIA
         {
             DataManager dataManager = YCEUtility.GetDataManager();
             int currentRegion = (int)dataManager.GetData(DataManager.DataManagerID.RadioRegion);
-            if ((int)dataManager.StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+            if (dataManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
             {
                 if (this._RegionCode != currentRegion)
                 {
@@ -1856,7 +1856,7 @@ namespace PRIVEVIA
                     DataManager oldDataManager = YCEUtility.GetDataManager();
                     DataManager newDataManager = form.GetDataManager();
 
-                    if ((int)oldDataManager.StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+                    if (oldDataManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
                     {
                         int previousRegion = (int)oldDataManager.GetData(DataManager.DataManagerID.RadioRegion);
                         currentRegion = (int)newDataManager.GetData(DataManager.DataManagerID.RadioRegion);
@@ -2279,7 +2279,7 @@ namespace PRIVEVIA
                     break;
                 }
             }
-            if ((int)dataManager.StartupMode == (int)YCEUtility.StartupMode.PRIVEVIA)
+            if (dataManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
             {
                 foreach (ToolStripMenuItem menu in this.toolStripMenuItemDestination.DropDownItems)
                 {

@@ -75,7 +75,7 @@ namespace PRIVEVIA
             List<string> strings = new List<string>();
 
             //マスク情報を追加
-            subPageSelectIndex = subPageSelectIndex & (int)YCEUtility.PrintOptionMask;
+            subPageSelectIndex = subPageSelectIndex & YCEUtility.PrintOptionMask;
 
             //数だけ繰り返し
             for (int i = 0; i < Enum.GetNames(typeof(YCEUtility.PrintOptionNumber)).Length; i++)

@@ -480,7 +480,7 @@ namespace PRIVEVIA
             // Everything up to and including the last tab is summed, the same coverage getCheckSum
             // uses when sending. The two characters after that tab are the checksum.
             int ChecsumAdr = buffer.LastIndexOf('\t');
-            var targetChar = unchecked((char)buffer[0]);
+            var targetChar = buffer[0];
             for (int i = 1; i <= ChecsumAdr; i++)
             {
                 targetChar = (char)(targetChar ^ buffer[i]);
