@@ -189,7 +189,6 @@ namespace PRIVEVIA {
             // its Count is read.
             List<EXPChannelData> expChannelDataList = (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels);
             List<RGChannelData> rgChannelDataList = (List<RGChannelData>)dataManager.GetData(DataManager.DataManagerID.ListRGChannels);
-            List<WeatherChannelData> weatherChData = (List<WeatherChannelData>)dataManager.GetData(DataManager.DataManagerID.WeatherChannel);
 
             // Group1
             List<ChannelData> chGroup1List = (List<ChannelData>)dataManager.GetData(DataManager.DataManagerID.ChannelGroup1);

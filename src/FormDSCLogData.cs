@@ -174,7 +174,6 @@ namespace PRIVEVIA
             {
                 radioOn = true;
             }
-            string curdest = YCEUtility.GetDataManager().CurrentDestination;
             if (radioOn)
             {
                 // Stays No unless the read dialog returns OK, so a failed Init or a cancelled read

@@ -149,7 +149,6 @@ namespace PRIVEVIA
                 return;
             }
 
-            var rowCount = dataGridViewGroupDirectory.Rows.Count;
             var parentForm = ParentForm as MainFrame;
             // Navigation goes through the hosting MainFrame; outside one, the button does nothing.
             if (parentForm == null)

@@ -33,7 +33,6 @@ namespace PRIVEVIA
             // fetched instead of a stored one. SetDirectoryForm must have been called before this
             // runs.
             DataManager dm = YCEUtility.GetDataManager();
-            Form fm = this.ParentForm;
             if (this._FormGroupDirectory.SelectedDataIndex < 0)
             {
                 this._GroupData = dm.GetNewGroupData();

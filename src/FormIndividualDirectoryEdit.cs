@@ -44,7 +44,6 @@ namespace PRIVEVIA
 
             // --- UPDATE_V2.0.0.0_BEGIN --->
             var manager = GALVORIOUtility.GetDataManager();
-            _ = ParentForm;
             // SetDirectoryForm must have been called before this. A negative SelectedDataIndex
             // loads a blank new entry instead of a stored one.
             if (_FormIndividualDirectory.SelectedDataIndex < 0)

@@ -110,7 +110,6 @@ namespace PRIVEVIA
         /// </para></remarks>        
         private void updateDisplay()
         {
-            int rowCount = this.dataGridViewDSCLogDataRXOtherCallLogs.Rows.Count;
             // Delete is enabled only while at least one row is selected.
             if (this.dataGridViewDSCLogDataRXOtherCallLogs.SelectedRows.Count >= 1)
             {

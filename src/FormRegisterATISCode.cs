@@ -115,9 +115,6 @@ namespace PRIVEVIA
             // ATISCodeの登録解除数
             int unregistrationCount = (int)dm.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
 
-            // ATISCode確認結果を取得
-            string atisCode = (string)dm.GetData(DataManager.DataManagerID.ATISCode);
-
             // ATISCodeの確認結果に応じてコールバック先を変える
             if (registrationCount == unregistrationCount)
             {

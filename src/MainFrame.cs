@@ -1200,12 +1200,6 @@ namespace PRIVEVIA
                 if (parentNode.Name.Equals(YCEResources.Menu01_04)
                     || parentNode.Name.Equals(YCEResources.Menu04_03))
                 {
-                    DataManager manager = YCEUtility.GetDataManager();
-
-                    bool usableCHGroup1 = (bool)manager.GetData(DataManager.DataManagerID.UsableCHGroup1);
-                    bool usableCHGroup2 = (bool)manager.GetData(DataManager.DataManagerID.UsableCHGroup2);
-                    bool usableCHGroup3 = (bool)manager.GetData(DataManager.DataManagerID.UsableCHGroup3);
-
                     int index = this.SelectedGrandChildrenID;
 
                     // Sibling position cannot be used here, because TreeDisplayChanged hides
@@ -1858,9 +1852,7 @@ namespace PRIVEVIA
 
                     if (oldDataManager.StartupMode == YCEUtility.StartupMode.PRIVEVIA)
                     {
-                        int previousRegion = (int)oldDataManager.GetData(DataManager.DataManagerID.RadioRegion);
                         currentRegion = (int)newDataManager.GetData(DataManager.DataManagerID.RadioRegion);
-                        int modelCode = oldDataManager.CurrentModel;
 
                         newDataManager.CurrentDestination = oldDataManager.CurrentDestination;
 
@@ -2056,9 +2048,6 @@ namespace PRIVEVIA
             {
                 object[] datas = (object[])comMenu.Tag;
                 portName = (string)datas[0];
-                int baudRate = (int)datas[1];
-
-                DataManager manager = YCEUtility.GetDataManager();
             }
 
             foreach (ToolStripMenuItem menu in this.toolStripMenuItemPort.DropDownItems)

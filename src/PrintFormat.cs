@@ -797,7 +797,6 @@ namespace PRIVEVIA
             // dictionaries are built.
             List<EXPChannelData> listEXPChannels = (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels);
             List<RGChannelData> listRGChannels = (List<RGChannelData>)dataManager.GetData(DataManager.DataManagerID.ListRGChannels);
-            List<WeatherChannelData> listWXChannels = (List<WeatherChannelData>)dataManager.GetData(DataManager.DataManagerID.WeatherChannel);
 
             //
             // title
