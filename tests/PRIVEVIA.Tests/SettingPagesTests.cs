@@ -9,7 +9,7 @@ using Xunit;
 namespace PRIVEVIA.Tests
 {
     /// <summary>
-    /// Setting pages I: DSC Setup with its directories, GPS Setup, Configuration, ATIS Setup and the
+    /// The setting pages of DSC Setup with its directories, GPS Setup, Configuration, ATIS Setup and the
     /// DSC log pages, driven through the tree from the program's start.
     /// </summary>
     public class SettingPagesTests

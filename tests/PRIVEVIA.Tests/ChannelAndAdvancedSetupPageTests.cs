@@ -9,9 +9,9 @@ using Xunit;
 namespace PRIVEVIA.Tests
 {
     /// <summary>
-    /// Issue 12: the channel, EXP channel and Advanced Setup pages, from the program's start.
+    /// The channel, EXP channel and Advanced Setup pages, from the program's start.
     /// </summary>
-    public class SettingPagesIITests
+    public class ChannelAndAdvancedSetupPageTests
     {
         [Fact]
         public void AdvancedSetupEditsSurviveSaveAndOpenAndTheTreeFollows()
@@ -259,7 +259,7 @@ namespace PRIVEVIA.Tests
         [Fact]
         public void EXPChannelEditTakesBackspaceAndTypingWhereverTheCHDisplayBoxIsClicked()
         {
-            // Issue 15: a click on the right edge of the box's one character left Mono's caret past
+            // A click on the right edge of the box's one character left Mono's caret past
             // it, and Backspace there threw.
             MainFrame frame = Ui.Start();
             Assert.Empty(AddEXPChannel(frame, "7", "157000", true));
