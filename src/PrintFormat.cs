@@ -75,7 +75,7 @@ namespace PRIVEVIA
             List<string> strings = new List<string>();
 
             //マスク情報を追加
-            subPageSelectIndex = subPageSelectIndex & (int)YCEUtility.PrintOptionMask;
+            subPageSelectIndex = subPageSelectIndex & YCEUtility.PrintOptionMask;
 
             //数だけ繰り返し
             for (int i = 0; i < Enum.GetNames(typeof(YCEUtility.PrintOptionNumber)).Length; i++)
@@ -797,7 +797,6 @@ namespace PRIVEVIA
             // dictionaries are built.
             List<EXPChannelData> listEXPChannels = (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels);
             List<RGChannelData> listRGChannels = (List<RGChannelData>)dataManager.GetData(DataManager.DataManagerID.ListRGChannels);
-            List<WeatherChannelData> listWXChannels = (List<WeatherChannelData>)dataManager.GetData(DataManager.DataManagerID.WeatherChannel);
 
             //
             // title
