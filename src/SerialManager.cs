@@ -229,7 +229,7 @@ namespace PRIVEVIA
 
         #region タイマー
         /// <summary>タイマー用フラグ</summary>
-        private static bool sendWaitFlg;
+        private static volatile bool sendWaitFlg;
         /// <summary>タイマー用インスタンス</summary>
         private static System.Timers.Timer sendWaitTimer;
 
@@ -243,8 +243,8 @@ namespace PRIVEVIA
             sendWaitTimer.Elapsed += new ElapsedEventHandler(OnSendWaitTimedEvent);
             sendWaitTimer.AutoReset = false;
             sendWaitTimer.Enabled = true;
-            // Spins at full CPU until the timer thread clears the flag. The flag is not volatile,
-            // so the loop relies on the JIT rereading the field.
+            // Spins at full CPU until the timer thread clears the flag. The flag is volatile, so
+            // the loop rereads it on every pass.
             while (sendWaitFlg) { }
             sendWaitTimer.Stop();
             sendWaitTimer.Dispose();
@@ -508,8 +508,9 @@ namespace PRIVEVIA
             var strFirmVerHex = strFirmVer.Substring(0, 4);
             int firmware_version_i = 0;
             // The first four characters must parse as a decimal integer; hex digits A-F make the
-            // check fail. The value itself is never compared with FIRM_MINVERSION.
-            if (!int.TryParse(strFirmVerHex, out firmware_version_i))
+            // check fail. They hold the version times 100 ("0100" is 1.00), which must not be
+            // below FIRM_MINVERSION.
+            if (!int.TryParse(strFirmVerHex, out firmware_version_i) || firmware_version_i / 100.0 < FIRM_MINVERSION)
             {
                 return false;
             }

@@ -43,6 +43,19 @@ namespace PRIVEVIA.Tests
         {
             MainFrame frame = Ui.Start();
             byte[] image = RadioImage();
+            byte[] before = (byte[])YCEUtility.GetDataManager().BinaryData.Clone();
+
+            // Firmware 0.99 is older than the least version the program takes.
+            image[30] = 0x99;
+            image[29] = 0x00;
+            using (new Radio(image))
+            {
+                Assert.Equal(new[] { string.Format(YCEResources.Dialog00_26, SerialManager.SendCommand.FirmVer) },
+                    Transfer(() => Ui.Click(frame, "toolStripMenuItemReadFromRadio"), DialogResult.OK));
+                Assert.Equal(before, YCEUtility.GetDataManager().BinaryData);
+            }
+
+            image = RadioImage();
             using (Radio radio = new Radio(image))
             {
                 List<string> shown = Transfer(() => Ui.Click(frame, "toolStripMenuItemReadFromRadio"),
